@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public class AnimationCrashSoundAllTools : MonoBehaviour
+{
+	
+	public AudioClip impact;
+	
+	public virtual void OnTriggerEnter (Collider myTrigger)
+{
+	if (myTrigger.gameObject.name == "tum1-2")
+	{
+	animation.Play ("CrashSphere");
+	animation.Play ("CrashLTool");
+	animation.Play ("CrashCTool");
+	audio.PlayOneShot(impact);
+	}
+}
+	public virtual void Main () {}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+[System.Serializable]
+public class AnimationCrashSoundFind5: MonoBehaviour
+{
+	
+	public AudioClip impact;
+	
+	public virtual void OnTriggerEnter (Collider myTrigger)
+{
+	if (myTrigger.gameObject.name == "tum1-5")
+	{
+	var theSphere = GameObject.Find("Sphere").GetComponent(typeof(Animation));
+    theSphere.animation.Play ("CrashSphere");
+    audio.PlayOneShot(impact);
+	}
+}
+	public virtual void Main () {}
+}

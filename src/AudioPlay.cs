@@ -1,0 +1,9 @@
+using UnityEngine;
+
+[System.Serializable]
+public class AudioPlay : MonoBehaviour {
+	public AudioClip impact;
+	public void OnCollisionEnter () {
+      (gameObject.audio  as  AudioSource) .PlayOneShot (impact);
+  }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[System.Serializable]
+public class CameraControlOff5 : MonoBehaviour {
+	public void OnTriggerEnter (Collider myTrigger) {
+		if (myTrigger.gameObject.name ==  "tum1-5") {
+			CameraControls myCameraController = (CameraControls) GameObject.Find ("Main Camera").GetComponent (typeof(CameraControls));
+			myCameraController.enabled = false;
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class CrashSequenceTum135 : MonoBehaviour
+{
+    public AudioClip impact;
+    public GameObject mySphere;
+    public GameObject myLExit;
+    public GameObject myCTool;
+
+    public virtual void OnTriggerEnter(Collider myTrigger)
+    {
+        if (myTrigger.gameObject.name == "tum1-3-5")
+        {
+            mySphere.animation.Play("CrashSphere");
+            myLExit.animation.Play("CrashLTool");
+            myCTool.animation.Play("CrashCTool");
+            audio.PlayOneShot(impact);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+[System.Serializable]
+public class CrashSoundCToolSeven : MonoBehaviour
+{
+    public AudioClip impact;
+
+    public virtual void OnTriggerEnter(Collider myTrigger)
+    {
+        if (myTrigger.gameObject.name == "tum1-1-7")
+        {
+            animation.Play("CrashCTool");
+            audio.PlayOneShot(impact);
+        }
+    }
+    public virtual void Main () {}
+}

@@ -1,0 +1,19 @@
+/*
+ * When Mtrigger2 enters, CubeForks2's box collider stops being a trigger for one second, so it
+ * blocks objects, and then turns back into a trigger.
+ */
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+public class CubeForksBoxOff2 : MonoBehaviour {
+
+public virtual IEnumerator OnTriggerEnter (Collider myTrigger) {
+if (myTrigger.gameObject.name == "Mtrigger2") {
+Collider mySplit = (Collider)GameObject.Find("CubeForks2").GetComponent(typeof(BoxCollider));
+mySplit.isTrigger = false;
+// This pause works because OnTriggerEnter returns IEnumerator, so Unity runs it as a coroutine.
+yield return new WaitForSeconds (1);
+mySplit.isTrigger = true;
+}
+}}

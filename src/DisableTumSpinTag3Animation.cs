@@ -1,0 +1,14 @@
+using UnityEngine;
+[System.Serializable]
+public class DisableTumSpinTag3Animation : MonoBehaviour
+{
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        if (other.gameObject.name == "tum1-5")
+        {
+            var an = GameObject.FindWithTag("TumSpinTag3").GetComponent(typeof(Animation));
+            an.animation.enabled = false;
+        }
+    }
+	public virtual void Main () {}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+[System.Serializable]
+public class DisableTumSpinTag4Animation : MonoBehaviour
+{
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        if (other.gameObject.name == "tum1-5")
+        {
+            var an = GameObject.FindWithTag("TumSpinTag4").GetComponent(typeof(Animation));
+            an.animation.enabled = false;
+        }
+    }
+	public virtual void Main () {}
+}

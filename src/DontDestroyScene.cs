@@ -1,0 +1,12 @@
+/*
+ * Marks its GameObject to survive scene loads as soon as Start runs.
+ */
+using UnityEngine;
+
+[System.Serializable]
+public class DontDestroyScene : MonoBehaviour {
+
+public virtual void Start () {
+	DontDestroyOnLoad(gameObject);
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class GetButton : MonoBehaviour {
+	
+public void OnGUI() {
+		if(GUI.Button(new Rect(150,285,150,50), "RESTART")){
+		Application.LoadLevel ("sk6");
+	}
+
+		GameObject.Find ("GUIHighScore").SendMessage ("AddScore");
+		GameObject.Find ("GUIHighScore").SendMessage ("UpdateHScore");
+		  Time.timeScale = 1f;
+	
+	}
+}

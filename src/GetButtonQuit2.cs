@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class GetButtonQuit2 : MonoBehaviour {
+
+	
+	public void Update()
+	{
+		
+	
+	}
+	
+	
+	
+
+}

@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class IsTriggerOffCToolBoxtum15 : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider myTrigger )
+	{
+		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum15" ) )
+		{
+			Collider collider = ( GameObject.Find( "C Tool" ).GetComponent( "BoxCollider" ) as Collider );
+			collider.isTrigger = false;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class IsTriggerOffCapsuleCTool5 : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider myTrigger )
+	{
+		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-5" ) )
+		{
+			Collider collider = ( GameObject.Find( "C Tool" ).GetComponent( "CapsuleCollider" ) as Collider );
+			collider.isTrigger = false;
+		}
+	}
+}

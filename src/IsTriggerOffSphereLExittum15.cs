@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class IsTriggerOffSphereLExittum15 : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider meTrigger )
+	{
+		if ( Convert.ToBoolean( ( meTrigger as UnityEngine.Component ).gameObject.name == "tum15" ) )
+		{
+			Collider collider = ( GameObject.Find( "LExit" ).GetComponent( "SphereCollider" ) as Collider );
+			collider.isTrigger = false;
+		}
+	}
+}

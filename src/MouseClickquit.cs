@@ -1,0 +1,41 @@
+/*
+ * Clickable GUI texture with hover image swapping; a click hides it, loads the scene named "sk8"
+ * and resumes time.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class MouseClickquit : MonoBehaviour
+{
+    public Texture2D normalTex;
+
+    public Texture2D hoverTex;
+
+    public virtual void OnMouseEnter()
+    {
+        ((Component)this).guiTexture.texture = ((Texture)this.hoverTex);
+    }
+
+    public virtual void OnMouseExit()
+    {
+        ((Component)this).guiTexture.texture = ((Texture)this.normalTex);
+    }
+
+    public virtual void OnMouseDown()
+    {
+        GUITexture guiTexture = null;
+        guiTexture = ((GUITexture)((Component)this).GetComponent(typeof(GUITexture)));
+        ((Behaviour)guiTexture).enabled = (false);
+        Application.LoadLevel("sk8");
+        // Time scale is global and survives a scene load, so it is set back to 1 here; otherwise a
+        // paused game would stay paused.
+        Time.timeScale = 1;
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,33 @@
+/*
+ * Works on trigger entry rather than a collision: when a collider named "Pipe1" enters, MLZ on
+ * "Main Camera" is switched off for one second, then back on.
+ */
+using System;
+using System.Collections;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class MouseLookOffTrigger : MonoBehaviour
+{
+    public virtual IEnumerator OnTriggerEnter(Collider other)
+    {
+        if (((Component)other).gameObject.name == "Pipe1")
+        {
+            MLZ mLZ = ((MLZ)((GameObject)GameObject.Find("Main Camera")).GetComponent(typeof(MLZ)));
+
+            ((Behaviour)mLZ).enabled = (false);
+
+            yield return new WaitForSeconds((float)1);
+
+            ((Behaviour)mLZ).enabled = (true);
+
+            yield break;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,26 @@
+/*
+ * Each time a collider named "tum1-1" enters, the "Point light" object is moved by a fixed offset
+ * in its own local space, so repeated entries add up.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class MoveLight : MonoBehaviour
+{
+    public virtual void OnTriggerEnter(Collider mycollider)
+    {
+        if (((Component)mycollider).gameObject.name == "tum1-1")
+        {
+            Light light = ((Light)((GameObject)GameObject.Find("Point light")).GetComponent(typeof(Light)));
+
+            ((Component)light).transform.Translate(new Vector3(-0.3302383f, -0.04195825f, 0.239563f));
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

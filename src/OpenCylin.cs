@@ -1,0 +1,27 @@
+/*
+ * When a collider named "springBlue" enters this trigger, the "CylinOpen" clip plays on the
+ * Animation of the object set in myCylinSplit.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class OpenCylin : MonoBehaviour
+{
+    public GameObject myCylinSplit;
+
+    public virtual void OnTriggerEnter(Collider myCollision)
+    {
+        if (((Component)myCollision).gameObject.name == "springBlue")
+        {
+            this.myCylinSplit.animation.Play("CylinOpen");
+            return;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

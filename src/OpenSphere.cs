@@ -1,0 +1,25 @@
+/*
+ * When a collider named "springBlue" enters, this object's own Animation plays "SphereOpen",
+ * whereas OpenCylin animates another object.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class OpenSphere : MonoBehaviour
+{
+    public virtual void OnTriggerEnter(Collider myCollision)
+    {
+        if (((Component)myCollision).gameObject.name == "springBlue")
+        {
+            ((Component)this).animation.Play("SphereOpen");
+            return;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

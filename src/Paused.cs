@@ -1,0 +1,29 @@
+/*
+ * One scaled second after a collider named "tum1-1" enters, game time freezes with the time scale
+ * at 0; the click handlers set it back to 1.
+ */
+using System;
+using System.Collections;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class Paused : MonoBehaviour
+{
+    public virtual IEnumerator OnTriggerEnter(Collider myTrigger)
+    {
+        if (((Component)myTrigger).gameObject.name == "tum1-1")
+        {
+            yield return new WaitForSeconds((float)1);
+
+            Time.timeScale = 0;
+
+            yield break;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

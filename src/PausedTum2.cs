@@ -1,0 +1,25 @@
+/*
+ * Freezes game time at once when a collider named "tum1-2" enters, without the delay that Paused
+ * uses.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class PausedTum2 : MonoBehaviour
+{
+    public virtual void OnTriggerEnter(Collider myTrigger)
+    {
+        if (((Component)myTrigger).gameObject.name == "tum1-2")
+        {
+            Time.timeScale = 0;
+            return;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

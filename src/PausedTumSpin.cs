@@ -1,0 +1,27 @@
+/*
+ * Disables the Animation component assigned to myTumSpin when a collider named
+ * "CameraSpinOffTrigger" enters this trigger; any other entry is ignored.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class PausedTumSpin : MonoBehaviour
+{
+    public Animation myTumSpin;
+
+    public virtual void OnTriggerEnter(Collider myTrigger)
+    {
+        if (((Component)myTrigger).gameObject.name == "CameraSpinOffTrigger")
+        {
+            ((Behaviour)this.myTumSpin).enabled = (false);
+            return;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,26 @@
+/*
+ * When a collider named "PivotBoxTrigger" enters, the Animation on the object named "PivotBox1"
+ * plays its "PivotBox" clip; if that object is missing, Find returns null and the call throws.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class PivotBox1On : MonoBehaviour
+{
+    public virtual void OnTriggerEnter(Collider myTrigger)
+    {
+        if (((Component)myTrigger).gameObject.name == "PivotBoxTrigger")
+        {
+            Animation animation = ((Animation)((GameObject)GameObject.Find("PivotBox1")).GetComponent(typeof(Animation)));
+
+            ((Component)animation).animation.Play("PivotBox");
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

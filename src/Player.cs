@@ -1,0 +1,60 @@
+/*
+ * Keeps an on-screen gate tally: IncreaseGateCount adds to the total, HitWall marks the current
+ * gate, and DetermineGateSuccess scores that gate and clears the mark.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class Player : MonoBehaviour
+{
+    private bool hitWall;
+
+    private int totalGates;
+
+    private int successGates;
+
+    private int failureGates;
+
+    /// <summary>
+    /// A hit only counts if HitWall comes before this call; HitWall then this call adds one
+    /// failure, and a second call with no new hit adds one success.
+    /// </summary>
+    public virtual void DetermineGateSuccess()
+    {
+        if (this.hitWall)
+        {
+            this.failureGates = (this.failureGates + 1);
+        }
+        else
+        {
+            this.successGates = (this.successGates + 1);
+        }
+        this.hitWall = false;
+    }
+
+    public virtual void IncreaseGateCount()
+    {
+        this.totalGates = (this.totalGates + 1);
+    }
+
+    public virtual void HitWall()
+    {
+        this.hitWall = true;
+    }
+
+    public virtual void OnGUI()
+    {
+        GUILayout.Label(RuntimeServices.op_Addition("Total Gates: ", this.totalGates));
+
+        GUILayout.Label(RuntimeServices.op_Addition("Cleared Gates: ", this.successGates));
+
+        GUILayout.Label(RuntimeServices.op_Addition("Failed Gates: ", this.failureGates));
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,23 @@
+/*
+ * Draws a button labelled with the saved high score at (325, 400), 150 by 50 pixels, on every GUI
+ * pass; clicks on it are ignored.
+ */
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class PlayerPrefHighscore : MonoBehaviour
+{
+    public virtual void OnGUI()
+    {
+        int highScore = PlayerPrefs.GetInt("0HighScore");
+
+        GUI.Button(new Rect((float)325, (float)400, (float)150, (float)50), RuntimeServices.op_Addition("HIGH SCORE ", highScore));
+    }
+
+    public virtual void Main()
+    {
+    }
+}

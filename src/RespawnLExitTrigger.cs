@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class RespawnLExitTrigger : MonoBehaviour {
+
+	void OnTriggerEnter (Collider myTrigger)
+	{
+		if (myTrigger.gameObject.name == "LExit")
+		Application.LoadLevel("sk6");
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class Scene9SphereOut : MonoBehaviour
+{
+	public virtual void Start()
+	{
+		animation.Play( "SpereOut44" );
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class Score2Off : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider myTrigger )
+	{
+		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-2" ) )
+		{
+			GUIText gUIText = ( GameObject.Find( "GUISideScore" ).GetComponent( "GUIText" ) as GUIText );
+			gUIText.enabled = false;
+		}
+	}
+}

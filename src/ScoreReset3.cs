@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreReset3 : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider yourTrigger )
+	{
+		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger" ) )
+		{
+			GameObject.Find( "GUIHighScore" ).SendMessage( "Reset" );
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreResetLevel4 : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider yourTrigger )
+	{
+		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger4" ) )
+		{
+			GameObject.Find( "GUIScore" ).SendMessage( "ResetLevel4" );
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreScriptOn2 : MonoBehaviour
+{
+	public GUIText myGUIScore;
+
+	public virtual void OnTriggerEnter( Collider myTrigger )
+	{
+		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-2" ) )
+		{
+			myGUIScore.enabled = true;
+		}
+	}
+}

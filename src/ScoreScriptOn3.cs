@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreScriptOn3 : MonoBehaviour
+{
+	public GUIText myGUIScore;
+
+	public virtual void OnTriggerEnter( Collider myTrigger )
+	{
+		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-3" ) )
+		{
+			myGUIScore.enabled = true;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreSideCaller : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider myeTrigger )
+	{
+		if ( Convert.ToBoolean( ( myeTrigger as UnityEngine.Component ).gameObject.name == "Mtrigger2" ) )
+		{
+			GameObject.Find( "GUISideScore" ).SendMessage( "AddPoints" );
+		}
+	}
+}

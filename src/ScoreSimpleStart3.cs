@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreSimpleStart3 : MonoBehaviour
+{
+	public static int score;
+
+	public virtual void Start()
+	{
+		score = checked( score + 100 );
+		( guiText as GUIText ).text = RuntimeServices.op_Addition( "Your Score: ", score );
+	}
+	
+	public virtual void AddPoints()
+	{
+		score = checked( score + 100 );
+		( guiText as GUIText ).text = RuntimeServices.op_Addition( "Your Score: ", score );
+	}
+	
+	public virtual void Awake()
+	{
+		score = 0;
+	}
+}

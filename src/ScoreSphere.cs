@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreSphere : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider myTrigger )
+	{
+		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "Mtrigger2" ) )
+		{
+			ScoreSimpleStart scoreDisplay = ( GameObject.Find( "GUIText" ).GetComponent( "ScoreSimpleStart" ) as ScoreSimpleStart );
+			AddPoints();
+		}
+	}
+	
+	public virtual void AddPoints()
+	{
+		ScoreSimpleStart.Score = checked( ScoreSimpleStart.Score + 1 );
+	}
+}

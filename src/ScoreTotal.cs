@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+
+[Serializable]
+public class ScoreTotal : MonoBehaviour
+{
+	public int score;
+
+	public virtual void Start()
+	{
+		print( RuntimeServices.op_Addition( "Score: ", score ) );
+	}
+	
+	public virtual void AddScore( int amount )
+	{
+		score = checked( score + amount );
+		print( RuntimeServices.op_Addition( "Score: ", score ) );
+	}
+}

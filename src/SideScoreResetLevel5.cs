@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+using Boo.Lang;
+using UnityScript.Lang;
+
+[Serializable]
+public class SideScoreResetLevel5 : MonoBehaviour
+{
+	public virtual void OnTriggerEnter( Collider yourTrigger )
+	{
+		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger5" ) )
+		{
+			GameObject.Find( "GUISideScore2" ).SendMessage( "ResetLevel5" );
+		}
+	}
+}
