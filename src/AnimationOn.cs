@@ -6,7 +6,7 @@ public class AnimationOn : MonoBehaviour
 	{
 		if (other.gameObject.name == "Floor3")
 			{
-			var an = GameObject.Find ("Spoke1").GetComponent<animation5>();
+			var an = GameObject.Find ("Spoke1").GetComponent<Animation6>();
 			an.enabled = true;
 			}
 	}

@@ -2,7 +2,7 @@ using UnityEngine;
 [System.Serializable]
 public class AnimationOnTrigger : MonoBehaviour
 {
-	public animation5 mySpoke1Animation;
+	public Animation6 mySpoke1Animation;
 
 	 public virtual void OnTriggerEnter (Collider myTrigger)
 	{

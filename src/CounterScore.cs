@@ -1,5 +1,5 @@
 /*
- * Adds one point to the shared static YourScore.score each time Counterscore is called.
+ * Adds one point to the shared static GUIScore.score each time Counterscore is called.
  */
 using UnityEngine;
 
@@ -7,5 +7,5 @@ using UnityEngine;
 public class CounterScore : MonoBehaviour {
 
 public virtual void Counterscore () {
-YourScore.score +=1;}
+GUIScore.score +=1;}
 }
