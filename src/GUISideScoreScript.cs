@@ -41,8 +41,16 @@ public class GUISideScoreScript : MonoBehaviour {
 		Score = 2100;
 	}
 
+	public void ResetLevel35 () {
+		Score = 2600;
+	}
+
 	public void ResetLevel4 () {
 		Score = 3200;
+	}
+
+	public void ResetLevel45 () {
+		Score = 3800;
 	}
 
 	public void ResetLevel5 () {

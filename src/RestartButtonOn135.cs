@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public class RestartButtonOn135 : MonoBehaviour
 {
-    public GetButton25 myRESTARTButton35;
+    public GetButton35 myRESTARTButton35;
 
     public virtual void OnTriggerEnter(Collider myTrigger)
     {

@@ -47,9 +47,17 @@ public class ScoreSimpleStart : MonoBehaviour
 	{
 		Score = 2100;
 	}
+	public virtual void ResetLevel35()
+	{
+		Score = 2600;
+	}
 	public virtual void ResetLevel4()
 	{
 		Score = 3200;
+	}
+	public virtual void ResetLevel45()
+	{
+		Score = 3800;
 	}
 	public virtual void ResetLevel5()
 	{
