@@ -20,4 +20,61 @@ public class MenuTests : Scene
         Engine.Step();
         Assert.Equal("sk19-5", Application.loadedLevelName);
     }
+
+    [Fact]
+    public void J7_PlayLevel1ShowsTheProgressBarAndLoadsTheLevelAfterFourSeconds()
+    {
+        var blueover = Make("Blueover", typeof(GUITexture), typeof(Animation), typeof(Animation7));
+        Off(blueover.guiTexture);
+        Off(blueover.GetComponent<Animation7>());
+        var greyunder = Off(Make<GUITexture>("Greyunder", typeof(GUITexture)));
+        Make("Menu", typeof(GetButtonLevel1));
+        Engine.Step();
+        Engine.Click("PLAY LEVEL 1");
+        Engine.Step();
+        Engine.Step();
+        Assert.True(blueover.guiTexture.enabled && greyunder.enabled && blueover.GetComponent<Animation7>().enabled);
+        Assert.True(blueover.animation.isPlaying);
+        Engine.Run(3.8f);
+        Assert.Equal("", Application.loadedLevelName);
+        Engine.Run(0.2f);
+        Assert.Equal("sk6", Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void J8_CreditsButtonAndClickableTextureLoadTheirLevels()
+    {
+        Make("Menu", typeof(GetButtonLevel7));
+        var normal = new Texture2D(1, 1);
+        var hover = new Texture2D(1, 1);
+        var play = Make<MouseClick>("Play", typeof(GUITexture), typeof(MouseClick));
+        play.normalTex = normal;
+        play.hoverTex = hover;
+        Time.timeScale = 0;
+        Engine.Step();
+        Assert.Equal(1, Time.timeScale);
+        play.SendMessage("OnMouseEnter");
+        Assert.Same(hover, play.guiTexture.texture);
+        play.SendMessage("OnMouseExit");
+        Assert.Same(normal, play.guiTexture.texture);
+        Engine.Click("CREDITS");
+        Engine.Step();
+        Assert.Equal("sk37", Application.loadedLevelName);
+        Make("Play", typeof(GUITexture), typeof(MouseClick)).SendMessage("OnMouseDown");
+        Engine.Step();
+        Assert.Equal("sk6", Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void J10_GameOverPictureShownWhenTum11Crashes()
+    {
+        var picture = Off(Make<GUITexture>("GUI GAMEOVER", typeof(GUITexture)));
+        var trigger = Make<GAMEOVERon>("Trigger", typeof(BoxCollider), typeof(GAMEOVERon));
+        trigger.myGUIGAMEOVER = picture;
+        Engine.Step();
+        Enter(trigger.gameObject, "tum1-2");
+        Assert.False(picture.enabled);
+        Enter(trigger.gameObject, "tum1-1");
+        Assert.True(picture.enabled);
+    }
 }

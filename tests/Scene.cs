@@ -27,4 +27,15 @@ public abstract class Scene
     {
         trigger.SendMessage("OnTriggerEnter", (GameObject.Find(other) ?? Make(other, typeof(BoxCollider))).collider);
     }
+
+    protected static void Collide(GameObject target, string other)
+    {
+        target.SendMessage("OnCollisionEnter", new Collision { gameObject = GameObject.Find(other) ?? Make(other, typeof(BoxCollider)) });
+    }
+
+    protected static T Off<T>(T behaviour) where T : Behaviour
+    {
+        behaviour.enabled = false;
+        return behaviour;
+    }
 }
