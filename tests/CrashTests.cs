@@ -3,15 +3,6 @@ using Xunit;
 
 public class CrashTests : Scene
 {
-    static CameraControls Camera(params System.Type[] more)
-    {
-        var camera = Make("Main Camera", typeof(Camera), typeof(ControlCurve), typeof(CameraControls));
-        foreach (var type in more) camera.AddComponent(type);
-        var controls = camera.GetComponent<CameraControls>();
-        controls.controlCurve = camera.GetComponent<ControlCurve>();
-        return controls;
-    }
-
     [Fact]
     public void J11_Tum12CrashFreezesTimeAtOnce()
     {
@@ -58,7 +49,7 @@ public class CrashTests : Scene
     [Fact]
     public void J14_CameraTurnsLandscapeAndMovesForward()
     {
-        var controls = Camera();
+        var controls = MainCamera();
         Engine.Run(1);
         Assert.Equal(ScreenOrientation.Landscape, Screen.orientation);
         Assert.Equal(2, controls.transform.position.z, 3);
@@ -68,7 +59,7 @@ public class CrashTests : Scene
     [Fact]
     public void J14_TiltRollsEachWayAndLaunchScriptStartsTheControlsAfterTenSeconds()
     {
-        var controls = Camera(typeof(LaunchScript));
+        var controls = MainCamera(typeof(LaunchScript));
         Input.acceleration = new Vector3(0, 0.5f, 0);
         Engine.Step();
         Assert.True(controls.transform.rotation.z < 0);
@@ -86,7 +77,7 @@ public class CrashTests : Scene
     [Fact]
     public void J15_CrashStopsTheCameraControls()
     {
-        var controls = Camera();
+        var controls = MainCamera();
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(CameraControlOff));
         Engine.Step();
         Enter(trigger, "tum1-1");
@@ -110,7 +101,7 @@ public class CrashTests : Scene
     [Fact]
     public void J16_Pipe6StopsTheTiltForOneSecondThenRestores25()
     {
-        var controls = Camera();
+        var controls = MainCamera();
         var body = Make("Body", typeof(BoxCollider), typeof(MouseLookOffpipe6));
         Engine.Step();
         Collide(body, "pipe6");

@@ -38,4 +38,14 @@ public abstract class Scene
         behaviour.enabled = false;
         return behaviour;
     }
+
+    // "Main Camera" with its CameraControls joined to its ControlCurve, as the scene sets them.
+    protected static CameraControls MainCamera(params Type[] more)
+    {
+        var camera = Make("Main Camera", typeof(Camera), typeof(ControlCurve), typeof(CameraControls));
+        foreach (Type type in more) camera.AddComponent(type);
+        var controls = camera.GetComponent<CameraControls>();
+        controls.controlCurve = camera.GetComponent<ControlCurve>();
+        return controls;
+    }
 }
