@@ -1,7 +1,6 @@
 // Stand-in for UnityScript.Lang (UnityScript's runtime library): the Array class and the
 // parseInt/parseFloat built-ins that the scripts call.
 using System.Collections.Generic;
-using System.Globalization;
 
 namespace UnityScript.Lang
 {
@@ -21,7 +20,7 @@ namespace UnityScript.Lang
 
     public static class UnityBuiltins
     {
-        public static int parseInt(string value) { return int.Parse(value, CultureInfo.InvariantCulture); }
-        public static float parseFloat(string value) { return float.Parse(value, CultureInfo.InvariantCulture); }
+        public static int parseInt(string value) { return int.Parse(value); }
+        public static float parseFloat(string value) { return float.Parse(value); }
     }
 }
