@@ -53,9 +53,9 @@ public class MenuTests : Scene
         Time.timeScale = 0;
         Engine.Step();
         Assert.Equal(1, Time.timeScale);
-        play.SendMessage("OnMouseEnter");
+        play.gameObject.SendMessage("OnMouseEnter");
         Assert.Same(hover, play.guiTexture.texture);
-        play.SendMessage("OnMouseExit");
+        play.gameObject.SendMessage("OnMouseExit");
         Assert.Same(normal, play.guiTexture.texture);
         Engine.Click("CREDITS");
         Engine.Step();

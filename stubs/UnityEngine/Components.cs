@@ -26,7 +26,7 @@ namespace UnityEngine
     public class Collider : Component
     {
         public bool isTrigger { get; set; }
-        public Bounds bounds { get { return new Bounds { center = transform.position, extents = new Vector3(0.5f, 0.5f, 0.5f) }; } }
+        public Bounds bounds { get { return new Bounds { extents = new Vector3(0.5f, 0.5f, 0.5f) }; } }
     }
     public class BoxCollider : Collider { }
     public class SphereCollider : Collider { }
@@ -82,7 +82,6 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         bool playing;
-        public AudioClip clip { get; set; }
         public void Play() { playing = true; }
         public void PlayOneShot(AudioClip clip) { playing = true; }
         public bool isPlaying { get { return playing && enabled; } }

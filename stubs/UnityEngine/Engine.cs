@@ -60,8 +60,8 @@ namespace UnityEngine
                 body.transform.position += body.velocity * Time.deltaTime;
             foreach (var s in Scripts(true)) s.Call("LateUpdate");
             foreach (var co in coroutines.ToList())
-                if (!co.done && co.owner.gameObject && co.frame < frame && co.Ready()) co.Resume();
-            coroutines.RemoveAll(co => co.done || !co.owner.gameObject);
+                if (!co.done && co.owner && co.frame < frame && co.Ready()) co.Resume();
+            coroutines.RemoveAll(co => co.done || !co.owner);
             Drawn.Clear();
             foreach (var s in Scripts(true)) s.Call("OnGUI");
             click = null;
