@@ -22,11 +22,13 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) { Destroy(obj, 0); }
         public static void Destroy(Object obj, float t) { Engine.destroys.Add((obj, Engine.now + t)); }
-        public static void DontDestroyOnLoad(Object obj) { (obj as GameObject ?? ((Component)obj).gameObject).kept = true; }
+        public static void DontDestroyOnLoad(Object obj) { ObjectOf(obj).kept = true; }
+
+        static GameObject ObjectOf(Object obj) { return obj as GameObject ?? ((Component)obj).gameObject; }
 
         public static Object Instantiate(Object original)
         {
-            GameObject source = original as GameObject ?? ((Component)original).gameObject;
+            GameObject source = ObjectOf(original);
             var copy = new GameObject(source.name + "(Clone)") { tag = source.tag };
             copy.transform.position = source.transform.position;
             copy.transform.rotation = source.transform.rotation;
@@ -42,7 +44,7 @@ namespace UnityEngine
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             Object copy = Instantiate(original);
-            Transform t = (copy as GameObject ?? ((Component)copy).gameObject).transform;
+            Transform t = ObjectOf(copy).transform;
             t.position = position;
             t.rotation = rotation;
             return copy;
