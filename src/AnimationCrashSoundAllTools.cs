@@ -11,8 +11,8 @@ public class AnimationCrashSoundAllTools : MonoBehaviour
 	if (myTrigger.gameObject.name == "tum1-2")
 	{
 	animation.Play ("CrashSphere");
-	animation.Play ("CrashLTool");
-	animation.Play ("CrashCTool");
+	animation.Blend ("CrashLTool", 1, 0);
+	animation.Blend ("CrashCTool", 1, 0);
 	audio.PlayOneShot(impact);
 	}
 }

@@ -23,6 +23,7 @@ public class ColorFade : MonoBehaviour
 	public virtual void  Update (){
 		
 		Fade.use.StartCoroutine( Fade.use.Alpha( guiText.material, 1.0f, 0.0f, 3.0f ) );
+		enabled = false;
 	}
 	
 	

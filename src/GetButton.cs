@@ -5,10 +5,10 @@ public class GetButton : MonoBehaviour {
 public void OnGUI() {
 		if(GUI.Button(new Rect(150,285,150,50), "RESTART")){
 		Application.LoadLevel ("sk6");
-	}
 
 		GameObject.Find ("GUIHighScore").SendMessage ("AddScore");
 		GameObject.Find ("GUIHighScore").SendMessage ("UpdateHScore");
+	}
 		  Time.timeScale = 1f;
 	
 	}

@@ -9,9 +9,9 @@ public class GetButton35 : MonoBehaviour
         if (GUI.Button(new Rect(150, 285, 150, 50), "RESTART"))
         {
             Application.LoadLevel("sk19-5");
+            GameObject.Find("GUIHighScore").SendMessage("AddScore");
+            GameObject.Find("GUIHighScore").SendMessage("UpdateHScore");
         }
-        GameObject.Find("GUIHighScore").SendMessage("AddScore");
-        GameObject.Find("GUIHighScore").SendMessage("UpdateHScore");
         Time.timeScale = 1;
     }
 }

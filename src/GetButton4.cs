@@ -9,9 +9,9 @@ public class GetButton4 : MonoBehaviour {
 		}
 		if(GUI.Button(new Rect(155,285,150,50), "RESTART")){
 			Application.LoadLevel ("sk20");
+			GameObject.Find ("GUIHighScore").SendMessage ("AddScore");
+			GameObject.Find ("GUIHighScore").SendMessage ("UpdateHScore");
 		}
-		GameObject.Find ("GUIHighScore").SendMessage ("AddScore");
-		GameObject.Find ("GUIHighScore").SendMessage ("UpdateHScore");
 		Time.timeScale = 1f;
 	}
 }

@@ -5,9 +5,9 @@ public class RespawnOn : MonoBehaviour {
 	
 	IEnumerator OnTriggerExit (Collider myTrigger)
 	 {
-		if (myTrigger.gameObject.name == "MTrigger2")
+		if (myTrigger.gameObject.name == "Mtrigger2")
 		{
-		Respawn myLExit = (Respawn)GameObject.Find ("LExit").GetComponent (typeof (Respawn));
+		Respawntum1 myLExit = (Respawntum1)GameObject.Find ("LExit").GetComponent (typeof (Respawntum1));
 		yield return new WaitForSeconds (3);
 		myLExit.enabled = true;
 		}

@@ -4,10 +4,11 @@ public class RespawnPrefab : MonoBehaviour {
 	
   public GameObject respawnPrefab;
   
-  public GameObject[] respawns = GameObject.FindGameObjectsWithTag("Respawn");
+  public GameObject[] respawns;
   
   void Main ()
   {
+    respawns = GameObject.FindGameObjectsWithTag("Respawn");
     foreach (GameObject respawn in respawns)
     {
 		

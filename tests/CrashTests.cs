@@ -23,6 +23,9 @@ public class CrashTests : Scene
         Enter(sphere.gameObject, "tum1-1");
         Assert.True(sphere.animation.IsPlaying("CrashSphere"));
         Assert.True(sphere.audio.isPlaying);
+        var tools = Make<AnimationCrashSoundAllTools>("Tools", typeof(Animation), typeof(AudioSource), typeof(AnimationCrashSoundAllTools));
+        Enter(tools.gameObject, "tum1-2");
+        Assert.True(tools.animation.IsPlaying("CrashSphere") && tools.animation.IsPlaying("CrashLTool") && tools.animation.IsPlaying("CrashCTool"));
     }
 
     [Fact]

@@ -127,8 +127,15 @@ public class MechanismTests : Scene
     [Fact]
     public void J29_Tum11CrashReloadsLevel1()
     {
+        var exit = Make<Respawntum1>("LExit", typeof(BoxCollider), typeof(Respawntum1));
+        var gate = Make("Gate", typeof(BoxCollider), typeof(RespawnOff), typeof(RespawnOn));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(Respawn));
         Engine.Step();
+        Enter(gate, "Mtrigger2");
+        Assert.False(exit.enabled);
+        gate.SendMessage("OnTriggerExit", GameObject.Find("Mtrigger2").collider);
+        Engine.Run(3.1f);
+        Assert.True(exit.enabled);
         Enter(trigger, "tum1-1");
         Engine.Step();
         Assert.Equal("sk6", Application.loadedLevelName);
@@ -138,6 +145,9 @@ public class MechanismTests : Scene
     public void J30_Tum12CopiesThePrefabAtEachRespawnPoint()
     {
         var poses = new[] { (new Vector3(1, 2, 3), Quaternion.Euler(0, 90, 0)), (new Vector3(-4, 0, 5), Quaternion.identity) };
+        var copier = Make<RespawnPrefab>("Copier", typeof(RespawnPrefab)); // loaded before the points
+        copier.respawnPrefab = Make("Copy");
+        copier.respawnPrefab.tag = "Copy";
         foreach (var (position, rotation) in poses)
         {
             var point = Make("Point").transform;
@@ -155,6 +165,8 @@ public class MechanismTests : Scene
         var clones = GameObject.FindGameObjectsWithTag("Player")[1..];
         Assert.Equal(poses, System.Array.ConvertAll(clones, c => (c.transform.position, c.transform.rotation)));
         Assert.All(clones, c => Assert.True(c.name == "FPS(Clone)" && c.camera));
+        var copies = GameObject.FindGameObjectsWithTag("Copy")[1..];
+        Assert.Equal(poses, System.Array.ConvertAll(copies, c => (c.transform.position, c.transform.rotation)));
     }
 
     [Fact]

@@ -16,9 +16,26 @@ public class MenuTests : Scene
         Enter(trigger.gameObject, "tum1-3-5");
         Engine.Step();
         Assert.Contains("RESTART", Engine.Drawn);
+        Engine.Step();
         Engine.Click("RESTART");
         Engine.Step();
         Assert.Equal("sk19-5", Application.loadedLevelName);
+        Assert.Equal((100, 0), (PlayerPrefs.GetInt("0HighScore"), PlayerPrefs.GetInt("1HighScore")));
+    }
+
+    [Fact]
+    public void J9_QuitRecordsTheScoreOnlyWhenClicked()
+    {
+        Make("GUIHighScore", typeof(GUIText), typeof(GUISideScoreHigh));
+        Make("QUITButton", typeof(GetButtonQuit));
+        Engine.Step();
+        Engine.Step();
+        Assert.Contains("QUIT", Engine.Drawn);
+        Assert.False(PlayerPrefs.HasKey("0HighScore"));
+        Engine.Click("QUIT");
+        Engine.Step();
+        Assert.Equal("sk9", Application.loadedLevelName);
+        Assert.Equal((100, 0), (PlayerPrefs.GetInt("0HighScore"), PlayerPrefs.GetInt("1HighScore")));
     }
 
     [Fact]

@@ -106,6 +106,14 @@ public class SequenceTests : Scene
         Assert.True(reached.enabled);
         Engine.Run(0.04f);
         Assert.False(reached.enabled);
+        Make("Fade", typeof(Fade));
+        var checkpoint = Off(Make<ColorFade>("Checkpoint", typeof(GUIText), typeof(ColorFade)));
+        var blink = Make("Blink", typeof(BoxCollider), typeof(CheckpointOnBlink));
+        Engine.Step();
+        Enter(blink, "CheckpointTrigger");
+        Engine.Run(3.1f);
+        Assert.Equal("Checkpoint Reached!", checkpoint.guiText.text);
+        Assert.Equal(0, checkpoint.guiText.material.color.a);
     }
 
     [Fact]

@@ -71,12 +71,14 @@ namespace UnityEngine
 
     public class Animation : Behaviour
     {
-        string playing;
-        public bool Play() { playing = ""; return true; }
-        public bool Play(string animation) { playing = animation; return true; }
-        public void Stop(string name) { if (playing == name) playing = null; }
-        public bool IsPlaying(string name) { return playing == name; }
-        public bool isPlaying { get { return playing != null; } }
+        // Every clip is on layer 0: Play stops the others, Blend plays one beside them.
+        List<string> playing = new List<string>();
+        public bool Play() { return Play(""); }
+        public bool Play(string animation) { playing = new List<string> { animation }; return true; }
+        public void Blend(string animation, float targetWeight = 1f, float fadeLength = 0.3f) { playing = new List<string>(playing) { animation }; }
+        public void Stop(string name) { playing = playing.FindAll(n => n != name); }
+        public bool IsPlaying(string name) { return playing.Contains(name); }
+        public bool isPlaying { get { return playing.Count > 0; } }
     }
 
     public class AudioSource : Behaviour
