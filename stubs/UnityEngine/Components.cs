@@ -71,7 +71,8 @@ namespace UnityEngine
 
     public class Animation : Behaviour
     {
-        // Every clip is on layer 0: Play stops the others, Blend plays one beside them.
+        // Every clip is on layer 0: Play stops the others, Blend plays one beside them. Each change
+        // makes a new list, so a copy made by Instantiate (field by field) keeps its own clips.
         List<string> playing = new List<string>();
         public bool Play() { return Play(""); }
         public bool Play(string animation) { playing = new List<string> { animation }; return true; }
