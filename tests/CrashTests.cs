@@ -4,7 +4,7 @@ using Xunit;
 public class CrashTests : Scene
 {
     [Fact]
-    public void J11_Tum12CrashFreezesTimeAtOnce()
+    public void Tum12CrashFreezesTimeAtOnce()
     {
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(PausedTum2));
         Engine.Step();
@@ -15,7 +15,7 @@ public class CrashTests : Scene
     }
 
     [Fact]
-    public void J12_CrashPlaysTheSphereAnimationAndTheImpact()
+    public void CrashPlaysTheSphereAnimationAndTheImpact()
     {
         var sphere = Make<AnimationCrashSound>("Sphere", typeof(Animation), typeof(AudioSource), typeof(AnimationCrashSound));
         sphere.impact = new AudioClip();
@@ -29,7 +29,7 @@ public class CrashTests : Scene
     }
 
     [Fact]
-    public void J13_CrashStopsTheThemeAndFreezesAndSwitchesMusicOneSecondLater()
+    public void CrashStopsTheThemeAndFreezesAndSwitchesMusicOneSecondLater()
     {
         var theme = Make<AudioSource>("Theme", typeof(AudioSource));
         var shortTheme = Off(Make<AudioSource>("ShortTheme", typeof(AudioSource)));
@@ -50,7 +50,7 @@ public class CrashTests : Scene
     }
 
     [Fact]
-    public void J14_CameraTurnsLandscapeAndMovesForward()
+    public void CameraTurnsLandscapeAndMovesForward()
     {
         var controls = MainCamera();
         Engine.Run(1);
@@ -60,7 +60,7 @@ public class CrashTests : Scene
     }
 
     [Fact]
-    public void J14_TiltRollsEachWayAndLaunchScriptStartsTheControlsAfterTenSeconds()
+    public void TiltRollsEachWayAndLaunchScriptStartsTheControlsAfterTenSeconds()
     {
         var controls = MainCamera(typeof(LaunchScript));
         Input.acceleration = new Vector3(0, 0.5f, 0);
@@ -78,7 +78,7 @@ public class CrashTests : Scene
     }
 
     [Fact]
-    public void J15_CrashStopsTheCameraControls()
+    public void CrashStopsTheCameraControls()
     {
         var controls = MainCamera();
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(CameraControlOff));
@@ -88,7 +88,7 @@ public class CrashTests : Scene
     }
 
     [Fact]
-    public void J16_PipeTurnsMouseLookOffFor045Seconds()
+    public void PipeTurnsMouseLookOffFor045Seconds()
     {
         var look = Make<MLZ>("Main Camera", typeof(MLZ));
         var body = Make("Body", typeof(BoxCollider), typeof(MouseLookOff));
@@ -102,7 +102,7 @@ public class CrashTests : Scene
     }
 
     [Fact]
-    public void J16_Pipe6StopsTheTiltForOneSecondThenRestores25()
+    public void Pipe6StopsTheTiltForOneSecondThenRestores25()
     {
         var controls = MainCamera();
         var body = Make("Body", typeof(BoxCollider), typeof(MouseLookOffpipe6));

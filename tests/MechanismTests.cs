@@ -4,7 +4,7 @@ using Xunit;
 public class MechanismTests : Scene
 {
     [Fact]
-    public void J25_LExitBoxTurnsSolidWhenTum13Passes()
+    public void LExitBoxTurnsSolidWhenTum13Passes()
     {
         var box = Make<BoxCollider>("LExit", typeof(BoxCollider));
         box.isTrigger = true;
@@ -17,7 +17,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J22_RedToolIndicatorShowsItsIconAndHidesTheOthers()
+    public void RedToolIndicatorShowsItsIconAndHidesTheOthers()
     {
         GUITexture Icon(string name) => Make<GUITexture>(name, typeof(GUITexture));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(RedToolIndicatorOn), typeof(RedToolIndicatorBlueOff),
@@ -35,7 +35,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J23_BlueTriggerPullsTheLever()
+    public void BlueTriggerPullsTheLever()
     {
         var lever = Make("Trigger", typeof(BoxCollider), typeof(Animation), typeof(BlueTriggerLever));
         Engine.Step();
@@ -44,7 +44,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J24_Floor4StartsTheSpokeAnimation()
+    public void Floor4StartsTheSpokeAnimation()
     {
         var spoke = Make("Spoke2", typeof(Animation), typeof(Animation6));
         Off(spoke.GetComponent<Animation6>());
@@ -57,7 +57,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J26_MarkerMakesTheToolBoxSolidForOneSecond()
+    public void MarkerMakesTheToolBoxSolidForOneSecond()
     {
         var box = Make<BoxCollider>("C Tool", typeof(BoxCollider));
         box.isTrigger = true;
@@ -70,7 +70,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J26_PulseLastsOneScaledSecond()
+    public void PulseLastsOneScaledSecond()
     {
         var box = Make<BoxCollider>("C Tool", typeof(BoxCollider));
         box.isTrigger = true;
@@ -85,7 +85,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J27_CrashRemovesTheToolsRigidbody()
+    public void CrashRemovesTheToolsRigidbody()
     {
         var tool = Make("C Tool", typeof(Rigidbody));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(DestroyRigidBodyFindCTool2));
@@ -96,7 +96,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J28_Tum12RemovesFps()
+    public void Tum12RemovesFps()
     {
         var fps = Make("FPS");
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(Destroy));
@@ -109,7 +109,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J28_J29_Destroy2WaitsThreeSecondsAndALevelLoadRemovesTheRest()
+    public void Destroy2WaitsThreeSecondsAndALevelLoadRemovesTheRest()
     {
         var clone = Make("FPS(Clone)");
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(Destroy2));
@@ -125,7 +125,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J29_Tum11CrashReloadsLevel1()
+    public void Tum11CrashReloadsLevel1()
     {
         var exit = Make<Respawntum1>("LExit", typeof(BoxCollider), typeof(Respawntum1));
         var gate = Make("Gate", typeof(BoxCollider), typeof(RespawnOff), typeof(RespawnOn));
@@ -142,7 +142,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J30_Tum12CopiesThePrefabAtEachRespawnPoint()
+    public void Tum12CopiesThePrefabAtEachRespawnPoint()
     {
         var poses = new[] { (new Vector3(1, 2, 3), Quaternion.Euler(0, 90, 0)), (new Vector3(-4, 0, 5), Quaternion.identity) };
         var copier = Make<RespawnPrefab>("Copier", typeof(RespawnPrefab)); // loaded before the points
@@ -170,7 +170,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J31_ClippingTriggerShortensTheFarPlane()
+    public void ClippingTriggerShortensTheFarPlane()
     {
         var caller = Make<ClippingPlaneCaller>("Trigger", typeof(BoxCollider), typeof(ClippingPlaneCaller));
         caller.myMainCamera = Make("Main Camera", typeof(Camera));
@@ -180,7 +180,7 @@ public class MechanismTests : Scene
     }
 
     [Fact]
-    public void J32_LightOnTriggerSwitchesTheLightOn()
+    public void LightOnTriggerSwitchesTheLightOn()
     {
         var light = Off(Make<Light>("Directional light", typeof(Light)));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(LightOn));

@@ -4,7 +4,7 @@ using Xunit;
 public class MenuTests : Scene
 {
     [Fact]
-    public void J9_Level35CrashShowsRestartThatReloadsLevel35()
+    public void Level35CrashShowsRestartThatReloadsLevel35()
     {
         Make("GUIHighScore", typeof(GUIText), typeof(GUISideScoreHigh));
         var button = Make<GetButton35>("RESTARTButton35", typeof(GetButton35));
@@ -24,7 +24,7 @@ public class MenuTests : Scene
     }
 
     [Fact]
-    public void J9_QuitRecordsTheScoreOnlyWhenClicked()
+    public void QuitRecordsTheScoreOnlyWhenClicked()
     {
         Make("GUIHighScore", typeof(GUIText), typeof(GUISideScoreHigh));
         Make("QUITButton", typeof(GetButtonQuit));
@@ -39,7 +39,7 @@ public class MenuTests : Scene
     }
 
     [Fact]
-    public void J7_PlayLevel1ShowsTheProgressBarAndLoadsTheLevelAfterFourSeconds()
+    public void PlayLevel1ShowsTheProgressBarAndLoadsTheLevelAfterFourSeconds()
     {
         var blueover = Make("Blueover", typeof(GUITexture), typeof(Animation), typeof(Animation7));
         Off(blueover.guiTexture);
@@ -59,7 +59,7 @@ public class MenuTests : Scene
     }
 
     [Fact]
-    public void J8_CreditsButtonAndClickableTextureLoadTheirLevels()
+    public void CreditsButtonAndClickableTextureLoadTheirLevels()
     {
         Make("Menu", typeof(GetButtonLevel7));
         var normal = new Texture2D(1, 1);
@@ -83,7 +83,7 @@ public class MenuTests : Scene
     }
 
     [Fact]
-    public void J10_GameOverPictureShownWhenTum11Crashes()
+    public void GameOverPictureShownWhenTum11Crashes()
     {
         var picture = Off(Make<GUITexture>("GUI GAMEOVER", typeof(GUITexture)));
         var trigger = Make<GAMEOVERon>("Trigger", typeof(BoxCollider), typeof(GAMEOVERon));

@@ -5,7 +5,7 @@ using Xunit;
 public class MiscTests : Scene
 {
     [Fact]
-    public void J33_TextureTrigger5RetexturesTheTunnel()
+    public void TextureTrigger5RetexturesTheTunnel()
     {
         var change = Make<TextureChangeLevel5>("Body", typeof(BoxCollider), typeof(TextureChangeLevel5));
         change.myTunnel = Make("Tunnel", typeof(MeshRenderer));
@@ -22,7 +22,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J34_KeptObjectsSurviveALevelLoadAndTheOthersDoNot()
+    public void KeptObjectsSurviveALevelLoadAndTheOthersDoNot()
     {
         var keeper = Make("Keeper", typeof(DontDestroyScene));
         var label = Make("GUI Text Score", typeof(GUIText));
@@ -38,7 +38,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J35_IqCounterCountsEverySixSecondsUpTo160()
+    public void IqCounterCountsEverySixSecondsUpTo160()
     {
         var text = Make<GUIText>("IQ", typeof(GUIText), typeof(IqCounterText));
         Engine.Step();
@@ -53,7 +53,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J36_GateHitBeforeItIsJudgedFailsAndTheNextClears()
+    public void GateHitBeforeItIsJudgedFailsAndTheNextClears()
     {
         var player = Make("Player", typeof(Player));
         Engine.Step();
@@ -67,7 +67,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J37_ProgressBarIsHalfFullAtTenSeconds()
+    public void ProgressBarIsHalfFullAtTenSeconds()
     {
         var bar = Make<ProgressBar>("Bar", typeof(ProgressBar));
         Engine.Run(10);
@@ -76,7 +76,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J38_PlayerPrefsXStoresArraysAndVectors()
+    public void PlayerPrefsXStoresArraysAndVectors()
     {
         Assert.True(PlayerPrefsX.SetIntArray("k", new[] { 4, 7, 9 }));
         Assert.Equal("4|7|9", PlayerPrefs.GetString("k"));
@@ -99,7 +99,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J39_FollowerFacesItsTarget()
+    public void FollowerFacesItsTarget()
     {
         var follow = Make<Follow>("Cam", typeof(Follow));
         follow.target = Make("Target").transform;
@@ -111,7 +111,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J39_SmoothFollow2DEasesXAndYAndLeavesZ()
+    public void SmoothFollow2DEasesXAndYAndLeavesZ()
     {
         var follow = Make<SmoothFollow2D>("Cam", typeof(SmoothFollow2D));
         follow.transform.position = new Vector3(0, 0, -10);
@@ -127,7 +127,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J40_TiltRollsTheBallOnlyOnceItHasASpeed()
+    public void TiltRollsTheBallOnlyOnceItHasASpeed()
     {
         var ball = Make<RollABall>("Ball", typeof(SphereCollider), typeof(Rigidbody), typeof(RollABall));
         Input.acceleration = new Vector3(0.5f, -1, 0);
@@ -141,7 +141,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J41_Tum15StopsTheTaggedSpin()
+    public void Tum15StopsTheTaggedSpin()
     {
         var spin = Make<Animation>("TumSpin", typeof(Animation));
         spin.gameObject.tag = "TumSpinTag";
@@ -152,7 +152,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J42_MeshOffTriggerHidesBothMeshes()
+    public void MeshOffTriggerHidesBothMeshes()
     {
         var off = Make<CylinUnwrapMeshOff>("Trigger", typeof(BoxCollider), typeof(CylinUnwrapMeshOff));
         off.myCylinUnwrap = Make("CylinUnwrap", typeof(MeshRenderer));
@@ -163,7 +163,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J43_HelloWorldInGreen()
+    public void HelloWorldInGreen()
     {
         Make("Label", typeof(HelloWorldLabel));
         Engine.Step();
@@ -172,7 +172,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J44_EachEntryCopiesThePrefab()
+    public void EachEntryCopiesThePrefab()
     {
         var morph = Make<Morph>("Trigger", typeof(BoxCollider), typeof(Morph));
         morph.LExit = Make("LExit", typeof(BoxCollider)).transform;
@@ -185,7 +185,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J45_CounterscoreAddsAPointToGUIScore()
+    public void CounterscoreAddsAPointToGUIScore()
     {
         var counter = Make("Counter", typeof(CounterScore));
         GUIScore.score = 5;
@@ -194,7 +194,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J46_RestartTextureHidesOnMouseUp()
+    public void RestartTextureHidesOnMouseUp()
     {
         var restart = Make("RESTART", typeof(GUITexture), typeof(RESTARToff));
         Engine.Step();
@@ -203,7 +203,7 @@ public class MiscTests : Scene
     }
 
     [Fact]
-    public void J47_MoviePlaysThenTheMenuLoads()
+    public void MoviePlaysThenTheMenuLoads()
     {
         var log = new StringWriter();
         var console = System.Console.Out;

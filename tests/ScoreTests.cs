@@ -4,7 +4,7 @@ using Xunit;
 public class ScoreTests : Scene
 {
     [Fact]
-    public void J1_ScoreCounterShowsItsScoreAndAddsPoints()
+    public void ScoreCounterShowsItsScoreAndAddsPoints()
     {
         var score = Make("GUIScore", typeof(GUIText), typeof(ScoreSimpleStart));
         Engine.Step();
@@ -15,7 +15,7 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void J3_ResetTrigger35SetsTheScoreBetweenLevels3And4()
+    public void ResetTrigger35SetsTheScoreBetweenLevels3And4()
     {
         var score = Make("GUIScore", typeof(GUIText), typeof(ScoreSimpleStart));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(ScoreResetLevel35));
@@ -28,7 +28,7 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void J2_MarkerTriggerAddsPoints()
+    public void MarkerTriggerAddsPoints()
     {
         var score = Make("GUIScore", typeof(GUIText), typeof(ScoreSimpleStart));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(ScoreCaller));
@@ -40,7 +40,7 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void J4_MarkerTriggerFillsTheHighScoreTable()
+    public void MarkerTriggerFillsTheHighScoreTable()
     {
         var score = Make("GUISideScore2", typeof(GUIText), typeof(GUISideScoreHigh));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(AddScoreCaller));
@@ -60,7 +60,7 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void J4_AddScoreInsertsInOrderAndShiftsTheLowerScoresDown()
+    public void AddScoreInsertsInOrderAndShiftsTheLowerScoresDown()
     {
         int[] start = { 900, 500, 300, 0, 0, 0, 0, 0, 0, 0 };
         for (int i = 0; i < 10; i++) PlayerPrefs.SetInt(i + "HighScore", start[i]);
@@ -77,7 +77,7 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void J5_MenuShowsTheSavedHighScore()
+    public void MenuShowsTheSavedHighScore()
     {
         PlayerPrefs.SetInt("0HighScore", 700);
         var text = Make("PlayerPrefText", typeof(GUIText), typeof(PlayerPrefHighScoreText));
@@ -97,7 +97,7 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void J6_LevelReachedUnlocksItsRestartButtonInTheMenu()
+    public void LevelReachedUnlocksItsRestartButtonInTheMenu()
     {
         Assert.False(Menu().enabled);
         Application.LoadLevel("sk13");

@@ -4,7 +4,7 @@ using Xunit;
 public class SequenceTests : Scene
 {
     [Fact]
-    public void J17_JointSequenceStopsTheCameraPlaysTheJointsAndLoadsSk47TwoSecondsLater()
+    public void JointSequenceStopsTheCameraPlaysTheJointsAndLoadsSk47TwoSecondsLater()
     {
         var controls = MainCamera();
         var highScore = Make("GUIHighScore", typeof(GUIText), typeof(GUISideScoreHigh));
@@ -29,7 +29,7 @@ public class SequenceTests : Scene
     }
 
     [Fact]
-    public void J18_CongratsCutsceneSwitchesCamerasAfterOneSecondAndShowsCongratsAtEight()
+    public void CongratsCutsceneSwitchesCamerasAfterOneSecondAndShowsCongratsAtEight()
     {
         var adam = Make<Animation>("Adam@TroySequence", typeof(Animation));
         var turn = Make<Camera>("CameraHandleTurn", typeof(Camera), typeof(Animation));
@@ -49,7 +49,7 @@ public class SequenceTests : Scene
     }
 
     [Fact]
-    public void J19_FadeToBlackTriggerFadesThePlaneFromClearToBlack()
+    public void FadeToBlackTriggerFadesThePlaneFromClearToBlack()
     {
         Make("Fade", typeof(Fade));
         var plane = Make("FadeToBlackPlane", typeof(MeshRenderer), typeof(FadeInColorSingleOn));
@@ -65,7 +65,7 @@ public class SequenceTests : Scene
     }
 
     [Fact]
-    public void J19_FadeStaysBetweenItsEndsAndEndsExactly()
+    public void FadeStaysBetweenItsEndsAndEndsExactly()
     {
         Make("Fade", typeof(Fade));
         var text = Make<GUIText>("Text", typeof(GUIText));
@@ -95,7 +95,7 @@ public class SequenceTests : Scene
     }
 
     [Fact]
-    public void J20_CheckpointMessageShownForThreeSeconds()
+    public void CheckpointMessageShownForThreeSeconds()
     {
         var reached = Off(Make<GUITexture>("CheckpointReached2", typeof(GUITexture)));
         var trigger = Make("Trigger", typeof(BoxCollider), typeof(CheckpointFastTrigger));
@@ -117,7 +117,7 @@ public class SequenceTests : Scene
     }
 
     [Fact]
-    public void J21_HintTriggerShowsTheHint()
+    public void HintTriggerShowsTheHint()
     {
         var hint = Make<GUIHintScript>("Trigger", typeof(BoxCollider), typeof(GUIHintScript));
         hint.myGUIHint = Off(Make<GUITexture>("GUIHint", typeof(GUITexture)));
