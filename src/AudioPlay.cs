@@ -4,6 +4,6 @@ using UnityEngine;
 public class AudioPlay : MonoBehaviour {
 	public AudioClip impact;
 	public void OnCollisionEnter () {
-      (gameObject.audio  as  AudioSource) .PlayOneShot (impact);
+      gameObject.audio.PlayOneShot (impact);
   }
 }

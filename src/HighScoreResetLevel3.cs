@@ -8,7 +8,7 @@ public class HighScoreResetLevel3 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider yourTrigger )
 	{
-		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger3" ) )
+		if ( yourTrigger.gameObject.name == "ResetTrigger3" )
 		{
 			GameObject.Find( "GUIHighScore" ).SendMessage( "ResetLevel3" );
 		}

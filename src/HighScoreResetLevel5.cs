@@ -8,7 +8,7 @@ public class HighScoreResetLevel5 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider yourTrigger )
 	{
-		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger5" ) )
+		if ( yourTrigger.gameObject.name == "ResetTrigger5" )
 		{
 			GameObject.Find( "GUIHighScore" ).SendMessage( "ResetLevel5" );
 		}

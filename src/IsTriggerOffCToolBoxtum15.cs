@@ -8,7 +8,7 @@ public class IsTriggerOffCToolBoxtum15 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum15" ) )
+		if ( myTrigger.gameObject.name == "tum15" )
 		{
 			Collider collider = ( GameObject.Find( "C Tool" ).GetComponent( "BoxCollider" ) as Collider );
 			collider.isTrigger = false;

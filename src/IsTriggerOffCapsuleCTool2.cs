@@ -8,7 +8,7 @@ public class IsTriggerOffCapsuleCTool2 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-2" ) )
+		if ( myTrigger.gameObject.name == "tum1-2" )
 		{
 			Collider collider = ( GameObject.Find( "C Tool" ).GetComponent( "CapsuleCollider" ) as Collider );
 			collider.isTrigger = false;

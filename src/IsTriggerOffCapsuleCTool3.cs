@@ -8,7 +8,7 @@ public class IsTriggerOffCapsuleCTool3 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-3" ) )
+		if ( myTrigger.gameObject.name == "tum1-3" )
 		{
 			Collider collider = ( GameObject.Find( "C Tool" ).GetComponent( "CapsuleCollider" ) as Collider );
 			collider.isTrigger = false;

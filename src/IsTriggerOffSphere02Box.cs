@@ -8,7 +8,7 @@ public class IsTriggerOffSphere02Box : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-5" ) )
+		if ( myTrigger.gameObject.name == "tum1-5" )
 		{
 			Collider collider = ( GameObject.Find( "Sphere02" ).GetComponent( "BoxCollider" ) as Collider );
 			collider.isTrigger = false;

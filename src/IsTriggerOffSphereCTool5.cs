@@ -8,7 +8,7 @@ public class IsTriggerOffSphereCTool5 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-5" ) )
+		if ( myTrigger.gameObject.name == "tum1-5" )
 		{
 			Collider collider = ( GameObject.Find( "C Tool" ).GetComponent( "SphereCollider" ) as Collider );
 			collider.isTrigger = false;

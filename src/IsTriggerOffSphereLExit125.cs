@@ -8,7 +8,7 @@ public class IsTriggerOffSphereLExit125 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider meTrigger )
 	{
-		if ( Convert.ToBoolean( ( meTrigger as UnityEngine.Component ).gameObject.name == "tum1-2-5" ) )
+		if ( meTrigger.gameObject.name == "tum1-2-5" )
 		{
 			Collider collider = ( GameObject.Find( "LExit" ).GetComponent( "SphereCollider" ) as Collider );
 			collider.isTrigger = false;

@@ -8,7 +8,7 @@ public class IsTriggerOffSphereLExit3 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider meTrigger )
 	{
-		if ( Convert.ToBoolean( ( meTrigger as UnityEngine.Component ).gameObject.name == "tum1-3" ) )
+		if ( meTrigger.gameObject.name == "tum1-3" )
 		{
 			Collider collider = ( GameObject.Find( "LExit" ).GetComponent( "SphereCollider" ) as Collider );
 			collider.isTrigger = false;

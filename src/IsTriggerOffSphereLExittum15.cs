@@ -8,7 +8,7 @@ public class IsTriggerOffSphereLExittum15 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider meTrigger )
 	{
-		if ( Convert.ToBoolean( ( meTrigger as UnityEngine.Component ).gameObject.name == "tum15" ) )
+		if ( meTrigger.gameObject.name == "tum15" )
 		{
 			Collider collider = ( GameObject.Find( "LExit" ).GetComponent( "SphereCollider" ) as Collider );
 			collider.isTrigger = false;

@@ -8,7 +8,7 @@ public class Score2Off : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-2" ) )
+		if ( myTrigger.gameObject.name == "tum1-2" )
 		{
 			GUIText gUIText = ( GameObject.Find( "GUISideScore" ).GetComponent( "GUIText" ) as GUIText );
 			gUIText.enabled = false;

@@ -8,7 +8,7 @@ public class ScoreCaller100 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myeTrigger )
 	{
-		if ( Convert.ToBoolean( ( myeTrigger as UnityEngine.Component ).gameObject.name == "Mtrigger3" ) )
+		if ( myeTrigger.gameObject.name == "Mtrigger3" )
 		{
 			GameObject.Find( "GUIScore" ).SendMessage( "AddPoints" );
 		}

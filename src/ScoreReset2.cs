@@ -8,7 +8,7 @@ public class ScoreReset2 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider yourTrigger )
 	{
-		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger" ) )
+		if ( yourTrigger.gameObject.name == "ResetTrigger" )
 		{
 			GameObject.Find( "GUIScore" ).SendMessage( "Reset" );
 		}

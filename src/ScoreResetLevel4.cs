@@ -8,7 +8,7 @@ public class ScoreResetLevel4 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider yourTrigger )
 	{
-		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger4" ) )
+		if ( yourTrigger.gameObject.name == "ResetTrigger4" )
 		{
 			GameObject.Find( "GUIScore" ).SendMessage( "ResetLevel4" );
 		}

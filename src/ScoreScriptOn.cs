@@ -10,7 +10,7 @@ public class ScoreScriptOn : MonoBehaviour
 
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-1" ) )
+		if ( myTrigger.gameObject.name == "tum1-1" )
 		{
 			myGUIScore.enabled = true;
 		}

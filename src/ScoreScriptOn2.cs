@@ -10,7 +10,7 @@ public class ScoreScriptOn2 : MonoBehaviour
 
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-2" ) )
+		if ( myTrigger.gameObject.name == "tum1-2" )
 		{
 			myGUIScore.enabled = true;
 		}

@@ -10,7 +10,7 @@ public class ScoreScriptOn3 : MonoBehaviour
 
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-3" ) )
+		if ( myTrigger.gameObject.name == "tum1-3" )
 		{
 			myGUIScore.enabled = true;
 		}

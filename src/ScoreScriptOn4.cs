@@ -10,7 +10,7 @@ public class ScoreScriptOn4 : MonoBehaviour
 
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-4" ) )
+		if ( myTrigger.gameObject.name == "tum1-4" )
 		{
 			myGUIScore.enabled = true;
 		}

@@ -10,7 +10,7 @@ public class ScoreScriptOn5 : MonoBehaviour
 
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-5" ) )
+		if ( myTrigger.gameObject.name == "tum1-5" )
 		{
 			myGUIScore.enabled = true;
 		}

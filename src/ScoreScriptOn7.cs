@@ -10,7 +10,7 @@ public class ScoreScriptOn7 : MonoBehaviour
 
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "tum1-1-7" ) )
+		if ( myTrigger.gameObject.name == "tum1-1-7" )
 		{
 			myGUIScore.enabled = true;
 		}

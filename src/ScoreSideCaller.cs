@@ -8,7 +8,7 @@ public class ScoreSideCaller : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myeTrigger )
 	{
-		if ( Convert.ToBoolean( ( myeTrigger as UnityEngine.Component ).gameObject.name == "Mtrigger2" ) )
+		if ( myeTrigger.gameObject.name == "Mtrigger2" )
 		{
 			GameObject.Find( "GUISideScore" ).SendMessage( "AddPoints" );
 		}

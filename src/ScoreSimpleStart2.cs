@@ -16,14 +16,15 @@ public class ScoreSimpleStart2 : MonoBehaviour
 	public virtual void Start()
 	{
 		Score = checked( Score + 100 );
-		( guiText as GUIText ).text = RuntimeServices.op_Addition( "Score: ", Score );
-		Color color = new Color( Red, Green, Blue, Alpha );( guiText.material as Material ).color = color;
+		guiText.text = RuntimeServices.op_Addition( "Score: ", Score );
+		Color color = new Color( Red, Green, Blue, Alpha );
+		guiText.material.color = color;
 	}
 	
 	public virtual void AddPoints()
 	{
 		Score = checked( Score + 100 );
-		( guiText as GUIText ).text = RuntimeServices.op_Addition( "Score: ", Score );
+		guiText.text = RuntimeServices.op_Addition( "Score: ", Score );
 	}
 	
 	public virtual void Awake()

@@ -8,7 +8,7 @@ public class ScoreSphere : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider myTrigger )
 	{
-		if ( Convert.ToBoolean( ( myTrigger as UnityEngine.Component ).gameObject.name == "Mtrigger2" ) )
+		if ( myTrigger.gameObject.name == "Mtrigger2" )
 		{
 			ScoreSimpleStart scoreDisplay = ( GameObject.Find( "GUIText" ).GetComponent( "ScoreSimpleStart" ) as ScoreSimpleStart );
 			AddPoints();

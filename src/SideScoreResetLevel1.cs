@@ -8,7 +8,7 @@ public class SideScoreResetLevel1 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider yourTrigger )
 	{
-		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger2" ) )
+		if ( yourTrigger.gameObject.name == "ResetTrigger2" )
 		{
 			GameObject.Find( "GUISideScore2" ).SendMessage( "ResetLevel1" );
 		}

@@ -8,7 +8,7 @@ public class SideScoreResetLevel4 : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider yourTrigger )
 	{
-		if ( Convert.ToBoolean( ( yourTrigger as UnityEngine.Component ).gameObject.name == "ResetTrigger4" ) )
+		if ( yourTrigger.gameObject.name == "ResetTrigger4" )
 		{
 			GameObject.Find( "GUISideScore2" ).SendMessage( "ResetLevel4" );
 		}
