@@ -47,11 +47,11 @@ public class Player : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        GUILayout.Label(RuntimeServices.op_Addition("Total Gates: ", this.totalGates));
+        GUILayout.Label("Total Gates: " + this.totalGates);
 
-        GUILayout.Label(RuntimeServices.op_Addition("Cleared Gates: ", this.successGates));
+        GUILayout.Label("Cleared Gates: " + this.successGates);
 
-        GUILayout.Label(RuntimeServices.op_Addition("Failed Gates: ", this.failureGates));
+        GUILayout.Label("Failed Gates: " + this.failureGates);
     }
 
     public virtual void Main()

@@ -31,7 +31,7 @@ public class PlayerPrefHighScoreText : MonoBehaviour
     {
         int highScore = PlayerPrefs.GetInt("0HighScore");
 
-        ((Component)this).guiText.text = RuntimeServices.op_Addition("HIGH SCORE: ", highScore);
+        ((Component)this).guiText.text = "HIGH SCORE: " + highScore;
 
         Color color = new Color(this.Red, this.Green, this.Blue, this.Alpha);
 

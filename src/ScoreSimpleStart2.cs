@@ -16,7 +16,7 @@ public class ScoreSimpleStart2 : MonoBehaviour
 	public virtual void Start()
 	{
 		Score = checked( Score + 100 );
-		guiText.text = RuntimeServices.op_Addition( "Score: ", Score );
+		guiText.text = "Score: " + Score;
 		Color color = new Color( Red, Green, Blue, Alpha );
 		guiText.material.color = color;
 	}
@@ -24,7 +24,7 @@ public class ScoreSimpleStart2 : MonoBehaviour
 	public virtual void AddPoints()
 	{
 		Score = checked( Score + 100 );
-		guiText.text = RuntimeServices.op_Addition( "Score: ", Score );
+		guiText.text = "Score: " + Score;
 	}
 	
 	public virtual void Awake()

@@ -12,13 +12,13 @@ public class ScoreSimpleStart3 : MonoBehaviour
 	public virtual void Start()
 	{
 		score = checked( score + 100 );
-		guiText.text = RuntimeServices.op_Addition( "Your Score: ", score );
+		guiText.text = "Your Score: " + score;
 	}
 	
 	public virtual void AddPoints()
 	{
 		score = checked( score + 100 );
-		guiText.text = RuntimeServices.op_Addition( "Your Score: ", score );
+		guiText.text = "Your Score: " + score;
 	}
 	
 	public virtual void Awake()

@@ -11,12 +11,12 @@ public class ScoreTotal : MonoBehaviour
 
 	public virtual void Start()
 	{
-		print( RuntimeServices.op_Addition( "Score: ", score ) );
+		print( "Score: " + score );
 	}
 	
 	public virtual void AddScore( int amount )
 	{
 		score = checked( score + amount );
-		print( RuntimeServices.op_Addition( "Score: ", score ) );
+		print( "Score: " + score );
 	}
 }
