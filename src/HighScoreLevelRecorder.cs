@@ -14,7 +14,7 @@ public class HighScoreLevelRecorder : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider mylevel)
     {
-        if (((Component)mylevel).gameObject.name == "Level1NameTrigger-HighScore")
+        if (mylevel.gameObject.name == "Level1NameTrigger-HighScore")
         {
             PlayerPrefs.SetString("sk6", Application.loadedLevelName);
         }

@@ -21,61 +21,58 @@ public class MouseClickRespawn : MonoBehaviour
 
     public virtual void OnMouseEnter()
     {
-        ((Component)this).guiTexture.texture = ((Texture)this.hoverTex);
+        guiTexture.texture = this.hoverTex;
     }
 
     public virtual void OnMouseExit()
     {
-        ((Component)this).guiTexture.texture = ((Texture)this.normalTex);
+        guiTexture.texture = this.normalTex;
     }
 
     public virtual void OnMouseDown()
     {
-        GUITexture guiTexture = null;
-        guiTexture = ((GUITexture)((Component)this).GetComponent(typeof(GUITexture)));
-        ((Behaviour)guiTexture).enabled = (false);
+        GUITexture guiTexture = (GUITexture)GetComponent(typeof(GUITexture));
+        guiTexture.enabled = false;
 
 		// GameObject.Find returns null when no object has that exact name, so a missing element
 		// makes this line throw, and none of the later steps run, including the time scale reset.
-		GUITexture gTexturerestart = ((GUITexture)((GameObject)GameObject.Find("QUIT")).GetComponent(typeof(GUITexture))); //Disables Quit button during gameplay	
+		GUITexture gTexturerestart = (GUITexture)GameObject.Find("QUIT").GetComponent(typeof(GUITexture)); //Disables Quit button during gameplay	
 
-        ((Behaviour)gTexturerestart).enabled = (false);
+        gTexturerestart.enabled = false;
 
-        GUIText gGameOver = ((GUIText)((GameObject)GameObject.Find("GUI GAMEOVER")).GetComponent(typeof(GUIText))); //Turns GameOver off during gameplay
+        GUIText gGameOver = (GUIText)GameObject.Find("GUI GAMEOVER").GetComponent(typeof(GUIText)); //Turns GameOver off during gameplay
 
-        ((Behaviour)gGameOver).enabled = (false);
+        gGameOver.enabled = false;
 
-        GUIText gScore = ((GUIText)((GameObject)GameObject.Find("GUIScore")).GetComponent(typeof(GUIText))); //Turns Score off during gameplay
+        GUIText gScore = (GUIText)GameObject.Find("GUIScore").GetComponent(typeof(GUIText)); //Turns Score off during gameplay
 
-        ((Behaviour)gScore).enabled = (false);
+        gScore.enabled = false;
 
-        GUITexture GteCircle = ((GUITexture)((GameObject)GameObject.Find("GUICircle7")).GetComponent(typeof(GUITexture))); 
+        GUITexture GteCircle = (GUITexture)GameObject.Find("GUICircle7").GetComponent(typeof(GUITexture)); 
 
-        ((Behaviour)GteCircle).enabled = (false);
+        GteCircle.enabled = false;
 
-        GUITexture GteLShape = ((GUITexture)((GameObject)GameObject.Find("GUILshape5-2")).GetComponent(typeof(GUITexture)));
+        GUITexture GteLShape = (GUITexture)GameObject.Find("GUILshape5-2").GetComponent(typeof(GUITexture));
 
-        ((Behaviour)GteLShape).enabled = (false);
+        GteLShape.enabled = false;
 
-        GUITexture GteCT = ((GUITexture)((GameObject)GameObject.Find("GUIcShape2")).GetComponent(typeof(GUITexture)));
+        GUITexture GteCT = (GUITexture)GameObject.Find("GUIcShape2").GetComponent(typeof(GUITexture));
 
-        ((Behaviour)GteCT).enabled = (false);
+        GteCT.enabled = false;
 
-		((Component)this).guiTexture.texture = ((Texture)this.normalTex);
+		guiTexture.texture = this.normalTex;
 
         GameObject[] tutRespawn = GameObject.FindGameObjectsWithTag("Respawn");
 
         int i = 0;
 
-        GameObject[] tutRespawnArray = tutRespawn;
-
         // An empty tag search makes no copies; three Respawn objects give three copies of the
         // prefab.
-        int tutLength = ((tutRespawnArray != null) ? tutRespawnArray.Length : 0);
+        int tutLength = ((tutRespawn != null) ? tutRespawn.Length : 0);
 
         while (i < tutLength)
         {
-            UnityEngine.Object.Instantiate(this.respawnPrefab, tutRespawnArray[i].transform.position, tutRespawnArray[i].transform.rotation);
+            UnityEngine.Object.Instantiate(this.respawnPrefab, tutRespawn[i].transform.position, tutRespawn[i].transform.rotation);
 
             i++;
         }

@@ -16,19 +16,18 @@ public class MouseClickquit : MonoBehaviour
 
     public virtual void OnMouseEnter()
     {
-        ((Component)this).guiTexture.texture = ((Texture)this.hoverTex);
+        guiTexture.texture = this.hoverTex;
     }
 
     public virtual void OnMouseExit()
     {
-        ((Component)this).guiTexture.texture = ((Texture)this.normalTex);
+        guiTexture.texture = this.normalTex;
     }
 
     public virtual void OnMouseDown()
     {
-        GUITexture guiTexture = null;
-        guiTexture = ((GUITexture)((Component)this).GetComponent(typeof(GUITexture)));
-        ((Behaviour)guiTexture).enabled = (false);
+        GUITexture guiTexture = (GUITexture)GetComponent(typeof(GUITexture));
+        guiTexture.enabled = false;
         Application.LoadLevel("sk8");
         // Time scale is global and survives a scene load, so it is set back to 1 here; otherwise a
         // paused game would stay paused.

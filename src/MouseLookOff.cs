@@ -15,14 +15,14 @@ public class MouseLookOff : MonoBehaviour
     {
         if (other.gameObject.name == "Pipe1")
         {
-            MLZ mLZ = ((MLZ)((GameObject)GameObject.Find("Main Camera")).GetComponent(typeof(MLZ)));
+            MLZ mLZ = (MLZ)GameObject.Find("Main Camera").GetComponent(typeof(MLZ));
 
-            ((Behaviour)mLZ).enabled = (false);
+            mLZ.enabled = false;
 
             // This wait runs in scaled time, so it lasts longer while play is paused.
             yield return new WaitForSeconds(0.45f);
 
-            ((Behaviour)mLZ).enabled = (true);
+            mLZ.enabled = true;
 
             yield break;
         }

@@ -13,15 +13,15 @@ public class MouseLookOffTrigger : MonoBehaviour
 {
     public virtual IEnumerator OnTriggerEnter(Collider other)
     {
-        if (((Component)other).gameObject.name == "Pipe1")
+        if (other.gameObject.name == "Pipe1")
         {
-            MLZ mLZ = ((MLZ)((GameObject)GameObject.Find("Main Camera")).GetComponent(typeof(MLZ)));
+            MLZ mLZ = (MLZ)GameObject.Find("Main Camera").GetComponent(typeof(MLZ));
 
-            ((Behaviour)mLZ).enabled = (false);
+            mLZ.enabled = false;
 
-            yield return new WaitForSeconds((float)1);
+            yield return new WaitForSeconds(1);
 
-            ((Behaviour)mLZ).enabled = (true);
+            mLZ.enabled = true;
 
             yield break;
         }

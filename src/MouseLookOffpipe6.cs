@@ -15,11 +15,11 @@ public class MouseLookOffpipe6 : MonoBehaviour
     {
         if (other.gameObject.name == "pipe6")
         {
-            CameraControls cameraControls = ((CameraControls)((GameObject)GameObject.Find("Main Camera")).GetComponent(typeof(CameraControls)));
+            CameraControls cameraControls = (CameraControls)GameObject.Find("Main Camera").GetComponent(typeof(CameraControls));
 
             cameraControls.rotateSensitivity = (0);
 
-            yield return new WaitForSeconds((float)1);
+            yield return new WaitForSeconds(1);
 
             // Restores a fixed 25, not whatever value the sensitivity had before the collision.
             cameraControls.rotateSensitivity = (25);

@@ -15,7 +15,7 @@ public class MouseLookOffpipecase : MonoBehaviour
     {
         if (other.gameObject.name == "PipeCase")
         {
-            CameraControls cameraControls = ((CameraControls)((GameObject)GameObject.Find("Main Camera")).GetComponent(typeof(CameraControls)));
+            CameraControls cameraControls = (CameraControls)GameObject.Find("Main Camera").GetComponent(typeof(CameraControls));
 
             cameraControls.rotateSensitivity = (0);
 

@@ -12,11 +12,11 @@ public class MoveLight : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider mycollider)
     {
-        if (((Component)mycollider).gameObject.name == "tum1-1")
+        if (mycollider.gameObject.name == "tum1-1")
         {
-            Light light = ((Light)((GameObject)GameObject.Find("Point light")).GetComponent(typeof(Light)));
+            Light light = (Light)GameObject.Find("Point light").GetComponent(typeof(Light));
 
-            ((Component)light).transform.Translate(new Vector3(-0.3302383f, -0.04195825f, 0.239563f));
+            light.transform.Translate(new Vector3(-0.3302383f, -0.04195825f, 0.239563f));
         }
     }
 

@@ -14,7 +14,7 @@ public class OpenCylin : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider myCollision)
     {
-        if (((Component)myCollision).gameObject.name == "springBlue")
+        if (myCollision.gameObject.name == "springBlue")
         {
             this.myCylinSplit.animation.Play("CylinOpen");
             return;

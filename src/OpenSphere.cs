@@ -12,9 +12,9 @@ public class OpenSphere : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider myCollision)
     {
-        if (((Component)myCollision).gameObject.name == "springBlue")
+        if (myCollision.gameObject.name == "springBlue")
         {
-            ((Component)this).animation.Play("SphereOpen");
+            animation.Play("SphereOpen");
             return;
         }
     }

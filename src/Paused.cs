@@ -13,9 +13,9 @@ public class Paused : MonoBehaviour
 {
     public virtual IEnumerator OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-1")
+        if (myTrigger.gameObject.name == "tum1-1")
         {
-            yield return new WaitForSeconds((float)1);
+            yield return new WaitForSeconds(1);
 
             Time.timeScale = 0;
 

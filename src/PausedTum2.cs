@@ -12,7 +12,7 @@ public class PausedTum2 : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-2")
+        if (myTrigger.gameObject.name == "tum1-2")
         {
             Time.timeScale = 0;
             return;

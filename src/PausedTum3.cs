@@ -12,7 +12,7 @@ public class PausedTum3 : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-3")
+        if (myTrigger.gameObject.name == "tum1-3")
         {
             Time.timeScale = 0;
             return;

@@ -12,7 +12,7 @@ public class PausedTum4 : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-4")
+        if (myTrigger.gameObject.name == "tum1-4")
         {
             Time.timeScale = 0;
             return;

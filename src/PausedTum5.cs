@@ -12,7 +12,7 @@ public class PausedTum5 : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-5")
+        if (myTrigger.gameObject.name == "tum1-5")
         {
             Time.timeScale = 0;
             return;

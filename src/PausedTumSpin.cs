@@ -14,9 +14,9 @@ public class PausedTumSpin : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "CameraSpinOffTrigger")
+        if (myTrigger.gameObject.name == "CameraSpinOffTrigger")
         {
-            ((Behaviour)this.myTumSpin).enabled = (false);
+            this.myTumSpin.enabled = false;
             return;
         }
     }

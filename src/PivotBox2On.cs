@@ -12,11 +12,11 @@ public class PivotBox2On : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "PivotBoxTrigger")
+        if (myTrigger.gameObject.name == "PivotBoxTrigger")
         {
-            Animation animation = ((Animation)((GameObject)GameObject.Find("PivotBox2")).GetComponent(typeof(Animation)));
+            Animation animation = (Animation)GameObject.Find("PivotBox2").GetComponent(typeof(Animation));
 
-            ((Component)animation).animation.Play("PivotBox");
+            animation.animation.Play("PivotBox");
         }
     }
 

@@ -16,30 +16,30 @@ public class PlayerPrefButtonsOnOff : MonoBehaviour
         // both leave the button as the scene set it; nothing here ever disables a component.
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk13")))
         {
-            GetButtonLevel2 getButtonLevel = ((GetButtonLevel2)((GameObject)GameObject.Find("Level2Button")).GetComponent(typeof(GetButtonLevel2)));
-            ((Behaviour)getButtonLevel).enabled = (true);
+            GetButtonLevel2 getButtonLevel = (GetButtonLevel2)GameObject.Find("Level2Button").GetComponent(typeof(GetButtonLevel2));
+            getButtonLevel.enabled = true;
         }
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk19")))
         {
-            GetButtonLevel3 getButtonLevel2 = ((GetButtonLevel3)((GameObject)GameObject.Find("Level3Button")).GetComponent(typeof(GetButtonLevel3)));
-            ((Behaviour)getButtonLevel2).enabled = (true);
+            GetButtonLevel3 getButtonLevel2 = (GetButtonLevel3)GameObject.Find("Level3Button").GetComponent(typeof(GetButtonLevel3));
+            getButtonLevel2.enabled = true;
         }
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk20")))
         {
-            GetButtonLevel4 getButtonLevel3 = ((GetButtonLevel4)((GameObject)GameObject.Find("Level4Button")).GetComponent(typeof(GetButtonLevel4)));
-            ((Behaviour)getButtonLevel3).enabled = (true);
+            GetButtonLevel4 getButtonLevel3 = (GetButtonLevel4)GameObject.Find("Level4Button").GetComponent(typeof(GetButtonLevel4));
+            getButtonLevel3.enabled = true;
         }
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk21")))
         {
-            GetButtonLevel5 getButtonLevel4 = ((GetButtonLevel5)((GameObject)GameObject.Find("Level5Button")).GetComponent(typeof(GetButtonLevel5)));
-            ((Behaviour)getButtonLevel4).enabled = (true);
+            GetButtonLevel5 getButtonLevel4 = (GetButtonLevel5)GameObject.Find("Level5Button").GetComponent(typeof(GetButtonLevel5));
+            getButtonLevel4.enabled = true;
         }
         // Key "sk6" is written by HighScoreLevelRecorder; the other keys come from the
         // PlayerPrefsLevelName triggers.
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk6")))
         {
-            GUIText gUIText = ((GUIText)((GameObject)GameObject.Find("PlayerPrefText")).GetComponent(typeof(GUIText)));
-            ((Behaviour)gUIText).enabled = (true);
+            GUIText gUIText = (GUIText)GameObject.Find("PlayerPrefText").GetComponent(typeof(GUIText));
+            gUIText.enabled = true;
         }
     }
 

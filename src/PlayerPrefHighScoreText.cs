@@ -31,11 +31,11 @@ public class PlayerPrefHighScoreText : MonoBehaviour
     {
         int highScore = PlayerPrefs.GetInt("0HighScore");
 
-        ((Component)this).guiText.text = "HIGH SCORE: " + highScore;
+        guiText.text = "HIGH SCORE: " + highScore;
 
         Color color = new Color(this.Red, this.Green, this.Blue, this.Alpha);
 
-        ((Component)this).guiText.material.color = color;
+        guiText.material.color = color;
     }
 
     public virtual void Main()

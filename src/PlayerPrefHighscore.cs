@@ -14,7 +14,7 @@ public class PlayerPrefHighscore : MonoBehaviour
     {
         int highScore = PlayerPrefs.GetInt("0HighScore");
 
-        GUI.Button(new Rect((float)325, (float)400, (float)150, (float)50), "HIGH SCORE " + highScore);
+        GUI.Button(new Rect(325, 400, 150, 50), "HIGH SCORE " + highScore);
     }
 
     public virtual void Main()

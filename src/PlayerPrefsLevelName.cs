@@ -14,7 +14,7 @@ public class PlayerPrefsLevelName : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider mylevel)
     {
-        if (((Component)mylevel).gameObject.name == "Level2NameTrigger")
+        if (mylevel.gameObject.name == "Level2NameTrigger")
         {
             PlayerPrefs.SetString("sk13", Application.loadedLevelName);
         }

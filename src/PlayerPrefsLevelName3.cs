@@ -14,7 +14,7 @@ public class PlayerPrefsLevelName3 : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider mylevel)
     {
-        if (((Component)mylevel).gameObject.name == "Level3NameTrigger")
+        if (mylevel.gameObject.name == "Level3NameTrigger")
         {
             PlayerPrefs.SetString("sk19", Application.loadedLevelName);
         }

@@ -14,7 +14,7 @@ public class PlayerPrefsLevelName4 : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider mylevel)
     {
-        if (((Component)mylevel).gameObject.name == "Level4NameTrigger")
+        if (mylevel.gameObject.name == "Level4NameTrigger")
         {
             PlayerPrefs.SetString("sk20", Application.loadedLevelName);
         }

@@ -14,7 +14,7 @@ public class PlayerPrefsLevelName5 : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider mylevel)
     {
-        if (((Component)mylevel).gameObject.name == "Level5NameTrigger")
+        if (mylevel.gameObject.name == "Level5NameTrigger")
         {
             PlayerPrefs.SetString("sk21", Application.loadedLevelName);
         }

@@ -22,20 +22,20 @@ public class ProgressBar : MonoBehaviour
 
     public ProgressBar()
     {
-        pos = new Vector2((float)20, (float)40);
+        pos = new Vector2(20, 40);
 
-        size = new Vector2((float)60, (float)20);
+        size = new Vector2(60, 20);
     }
 
     public virtual void OnGUI()
     {
         GUI.BeginGroup(new Rect(pos.x, pos.y, size.x, size.y));
 
-        GUI.Box(new Rect((float)0, (float)0, size.x, size.y), ((Texture)this.progressBarEmpty));
+        GUI.Box(new Rect(0, 0, size.x, size.y), this.progressBarEmpty);
 
-        GUI.BeginGroup(new Rect((float)0, (float)0, size.x * this.barDisplay, size.y));
+        GUI.BeginGroup(new Rect(0, 0, size.x * this.barDisplay, size.y));
 
-        GUI.Box(new Rect((float)0, (float)0, size.x, size.y), ((Texture)this.progressBarFull));
+        GUI.Box(new Rect(0, 0, size.x, size.y), this.progressBarFull);
 
         GUI.EndGroup();
 
@@ -51,11 +51,11 @@ public class ProgressBar : MonoBehaviour
     {
         GUI.BeginGroup(new Rect(pos.x, pos.y, size.x, size.y));
 
-        GUI.Box(new Rect((float)0, (float)0, size.x, size.y), ((Texture)this.progressBarEmpty));
+        GUI.Box(new Rect(0, 0, size.x, size.y), this.progressBarEmpty);
 
-        GUI.BeginGroup(new Rect((float)0, (float)0, size.x * this.barDisplay, size.y));
+        GUI.BeginGroup(new Rect(0, 0, size.x * this.barDisplay, size.y));
 
-        GUI.Box(new Rect((float)0, (float)0, size.x, size.y), ((Texture)this.progressBarFull));
+        GUI.Box(new Rect(0, 0, size.x, size.y), this.progressBarFull);
 
         GUI.EndGroup();
 

@@ -12,11 +12,11 @@ public class QUIT : MonoBehaviour
 {
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-1")
+        if (myTrigger.gameObject.name == "tum1-1")
         {
-            GUITexture guiTexture = ((GUITexture)((GameObject)GameObject.Find("Quit24")).GetComponent(typeof(GUITexture)));
+            GUITexture guiTexture = (GUITexture)GameObject.Find("Quit24").GetComponent(typeof(GUITexture));
 
-            ((Behaviour)guiTexture).enabled = (true);
+            guiTexture.enabled = true;
         }
     }
 

@@ -14,9 +14,9 @@ public class QuitButtonOn : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-1")
+        if (myTrigger.gameObject.name == "tum1-1")
         {
-            ((Behaviour)this.myQuitButton).enabled = (true);
+            this.myQuitButton.enabled = true;
         }
     }
 

@@ -14,9 +14,9 @@ public class QuitButtonOn2 : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-2")
+        if (myTrigger.gameObject.name == "tum1-2")
         {
-            ((Behaviour)this.myQuitButton).enabled = (true);
+            this.myQuitButton.enabled = true;
         }
     }
 

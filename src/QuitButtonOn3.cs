@@ -14,9 +14,9 @@ public class QuitButtonOn3 : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider myTrigger)
     {
-        if (((Component)myTrigger).gameObject.name == "tum1-3")
+        if (myTrigger.gameObject.name == "tum1-3")
         {
-            ((Behaviour)this.myQuitButton).enabled = (true);
+            this.myQuitButton.enabled = true;
         }
     }
 
