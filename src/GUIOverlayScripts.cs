@@ -5,9 +5,9 @@ public class FadeOutTexture : UnityEngine.MonoBehaviour {
 	public virtual System.Collections.IEnumerator Start() {
 		if (!faded) {
 			faded = true;
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 0, 1.0F, 2.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 0, 1.0F, 2.0F));
 			yield return new UnityEngine.WaitForSeconds(9);
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 1.0F, 0, 2.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 1.0F, 0, 2.0F));
 		}
 	}
 	public virtual void Main() {
@@ -18,9 +18,9 @@ public class LongFadeOutTexture : UnityEngine.MonoBehaviour {
 	public virtual System.Collections.IEnumerator Start() {
 		if (!faded) {
 			faded = true;
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 0, 1.0F, 2.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 0, 1.0F, 2.0F));
 			yield return new UnityEngine.WaitForSeconds(10);
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 1.0F, 0, 2.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 1.0F, 0, 2.0F));
 		}
 	}
 	public virtual void Main() {
@@ -28,8 +28,8 @@ public class LongFadeOutTexture : UnityEngine.MonoBehaviour {
 }
 public class FadeOutTexture2 : UnityEngine.MonoBehaviour {
 	public virtual void OnTriggerEnter(UnityEngine.Collider myTrig) {
-		if (((UnityEngine.Object)myTrig.gameObject).name == "GUIHintTrigger") {
-			FadeOutTexture myScript = (FadeOutTexture)((UnityEngine.GameObject)global::UnityEngine.GameObject.Find("GUIHint")).GetComponent(typeof(FadeOutTexture));
+		if (myTrig.gameObject.name == "GUIHintTrigger") {
+			FadeOutTexture myScript = (FadeOutTexture)UnityEngine.GameObject.Find("GUIHint").GetComponent(typeof(FadeOutTexture));
 			myScript.enabled = true;
 		}
 	}
@@ -41,9 +41,9 @@ public class FadeOutTextureFast : UnityEngine.MonoBehaviour {
 	public virtual System.Collections.IEnumerator Start() {
 		if (!faded) {
 			faded = true;
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 0, 1.0F, 1.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 0, 1.0F, 1.0F));
 			yield return new UnityEngine.WaitForSeconds(1);
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 1.0F, 0, 1.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 1.0F, 0, 1.0F));
 		}
 	}
 	public virtual void Main() {
@@ -54,9 +54,9 @@ public class FadeOutTextureFast3 : UnityEngine.MonoBehaviour {
 	public virtual System.Collections.IEnumerator Start() {
 		if (!faded) {
 			faded = true;
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 0, 1.0F, 1.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 0, 1.0F, 1.0F));
 			yield return new UnityEngine.WaitForSeconds(1);
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 1.0F, 0, 1.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 1.0F, 0, 1.0F));
 		}
 	}
 	public virtual void Main() {
@@ -67,26 +67,26 @@ public class FadeOutTextureFast4 : UnityEngine.MonoBehaviour {
 	public virtual System.Collections.IEnumerator Start() {
 		if (!faded) {
 			faded = true;
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 0, 1.0F, 1.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 0, 1.0F, 1.0F));
 			yield return new UnityEngine.WaitForSeconds(1);
-			Fade.use.StartCoroutine(Fade.use.Alpha((UnityEngine.Object)this.guiTexture, 1.0F, 0, 1.0F));
+			Fade.use.StartCoroutine(Fade.use.Alpha(this.guiTexture, 1.0F, 0, 1.0F));
 		}
 	}
 	public virtual void Main() {
 	}
 }
 public class GAMEOVERon : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIGAMEOVER;
+	public UnityEngine.GUITexture myGUIGAMEOVER;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myTrigger) {
-		if (((UnityEngine.Object)myTrigger.gameObject).name == "tum1-1") myGUIGAMEOVER.enabled = true;
+		if (myTrigger.gameObject.name == "tum1-1") myGUIGAMEOVER.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class GameOverSecondTrigger : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIGAMEOVER;
+	public UnityEngine.GUITexture myGUIGAMEOVER;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myTrigger) {
-		if (((UnityEngine.Object)myTrigger.gameObject).name == "tum1-1-7") myGUIGAMEOVER.enabled = true;
+		if (myTrigger.gameObject.name == "tum1-1-7") myGUIGAMEOVER.enabled = true;
 	}
 	public virtual void Main() {
 	}
@@ -101,9 +101,7 @@ public class IqCounterText : UnityEngine.MonoBehaviour {
 		this.Alpha = 1.0F;
 	}
 	public virtual System.Collections.IEnumerator Start() {
-		int iq;
-		iq = 0;
-		for (iq = 100; iq <= 160; ++iq) {
+		for (int iq = 100; iq <= 160; ++iq) {
 			this.guiText.text = "IQ: " + iq;
 			UnityEngine.Color color = new UnityEngine.Color(this.Red,this.Green,this.Blue,this.Alpha);
 			this.guiText.material.color = color;
@@ -114,7 +112,7 @@ public class IqCounterText : UnityEngine.MonoBehaviour {
 	}
 }
 public class Follow : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.Transform target;
+	public UnityEngine.Transform target;
 	public virtual void Update() {
 		this.transform.LookAt(this.target);
 	}
@@ -122,65 +120,65 @@ public class Follow : UnityEngine.MonoBehaviour {
 	}
 }
 public class BlueIndicatorRedOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIcShape2;
+	public UnityEngine.GUITexture myGUIcShape2;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "BlueToolIndicator") myGUIcShape2.enabled = false;
+		if (myzTrigger.gameObject.name == "BlueToolIndicator") myGUIcShape2.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenTiltIndicatorSplitOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUISplitCircle10;
+	public UnityEngine.GUITexture myGUISplitCircle10;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenTiltIndicator") myGUISplitCircle10.enabled = false;
+		if (myzTrigger.gameObject.name == "GreenTiltIndicator") myGUISplitCircle10.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class BlueSplitIndicatorOn : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUISplitCircle10;
+	public UnityEngine.GUITexture myGUISplitCircle10;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "BlueSplitIndicator") myGUISplitCircle10.enabled = true;
+		if (myzTrigger.gameObject.name == "BlueSplitIndicator") myGUISplitCircle10.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class BlueSplitIndicatorRedOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUISplitCircle10;
+	public UnityEngine.GUITexture myGUISplitCircle10;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedMorphIndicator") myGUISplitCircle10.enabled = false;
+		if (myzTrigger.gameObject.name == "RedMorphIndicator") myGUISplitCircle10.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class BlueToolIndicatorGreenOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILshape52;
+	public UnityEngine.GUITexture myGUILshape52;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "BlueToolIndicator") myGUILshape52.enabled = false;
+		if (myzTrigger.gameObject.name == "BlueToolIndicator") myGUILshape52.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class BlueToolIndicatorOn : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICircle7;
+	public UnityEngine.GUITexture myGUICircle7;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "BlueToolIndicator") myGUICircle7.enabled = true;
+		if (myzTrigger.gameObject.name == "BlueToolIndicator") myGUICircle7.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenTiltIndicatorBlueOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILToolTilt3;
+	public UnityEngine.GUITexture myGUILToolTilt3;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "BlueSplitIndicator") myGUILToolTilt3.enabled = false;
+		if (myzTrigger.gameObject.name == "BlueSplitIndicator") myGUILToolTilt3.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenTiltIndicatorGreenOff : UnityEngine.MonoBehaviour {
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedToolIndicator") {
-			UnityEngine.GUITexture myScript = (UnityEngine.GUITexture)((UnityEngine.GameObject)global::UnityEngine.GameObject.Find("GUILToolTilt3")).GetComponent(typeof(UnityEngine.GUITexture));
+		if (myzTrigger.gameObject.name == "RedToolIndicator") {
+			UnityEngine.GUITexture myScript = (UnityEngine.GUITexture)UnityEngine.GameObject.Find("GUILToolTilt3").GetComponent(typeof(UnityEngine.GUITexture));
 			myScript.enabled = false;
 		}
 	}
@@ -189,8 +187,8 @@ public class GreenTiltIndicatorGreenOff : UnityEngine.MonoBehaviour {
 }
 public class GreenTiltIndicatorRedOff : UnityEngine.MonoBehaviour {
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedMorphIndicator") {
-			UnityEngine.GUITexture myScript = (UnityEngine.GUITexture)((UnityEngine.GameObject)global::UnityEngine.GameObject.Find("GUILToolTilt3")).GetComponent(typeof(UnityEngine.GUITexture));
+		if (myzTrigger.gameObject.name == "RedMorphIndicator") {
+			UnityEngine.GUITexture myScript = (UnityEngine.GUITexture)UnityEngine.GameObject.Find("GUILToolTilt3").GetComponent(typeof(UnityEngine.GUITexture));
 			myScript.enabled = false;
 		}
 	}
@@ -198,177 +196,177 @@ public class GreenTiltIndicatorRedOff : UnityEngine.MonoBehaviour {
 	}
 }
 public class RedMorphToolTiltOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILToolTilt3;
+	public UnityEngine.GUITexture myGUILToolTilt3;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedMorphIndicator") myGUILToolTilt3.enabled = false;
+		if (myzTrigger.gameObject.name == "RedMorphIndicator") myGUILToolTilt3.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenTiltIndicatorOldBlueOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICircle7;
+	public UnityEngine.GUITexture myGUICircle7;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenTiltIndicator") myGUICircle7.enabled = false;
+		if (myzTrigger.gameObject.name == "GreenTiltIndicator") myGUICircle7.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenTiltIndicatorOldGreenOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILshape52;
+	public UnityEngine.GUITexture myGUILshape52;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenTiltIndicator") myGUILshape52.enabled = false;
+		if (myzTrigger.gameObject.name == "GreenTiltIndicator") myGUILshape52.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenTiltToolTiltOn : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILToolTilt3;
+	public UnityEngine.GUITexture myGUILToolTilt3;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenTiltIndicator") myGUILToolTilt3.enabled = true;
+		if (myzTrigger.gameObject.name == "GreenTiltIndicator") myGUILToolTilt3.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenToolIndicatorBlueOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICircle7;
+	public UnityEngine.GUITexture myGUICircle7;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenToolIndicator") myGUICircle7.enabled = false;
+		if (myzTrigger.gameObject.name == "GreenToolIndicator") myGUICircle7.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenToolIndicatorOn : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILshape52;
+	public UnityEngine.GUITexture myGUILshape52;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenToolIndicator") myGUILshape52.enabled = true;
+		if (myzTrigger.gameObject.name == "GreenToolIndicator") myGUILshape52.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class GreenToolIndicatorRedOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIcShape2;
+	public UnityEngine.GUITexture myGUIcShape2;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenToolIndicator") myGUIcShape2.enabled = false;
+		if (myzTrigger.gameObject.name == "GreenToolIndicator") myGUIcShape2.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class RedMorphIndicatorBlueOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICToolMorph17;
+	public UnityEngine.GUITexture myGUICToolMorph17;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "BlueSplitIndicator") myGUICToolMorph17.enabled = false;
+		if (myzTrigger.gameObject.name == "BlueSplitIndicator") myGUICToolMorph17.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class RedMorphIndicatorGeenOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICToolMorph17;
+	public UnityEngine.GUITexture myGUICToolMorph17;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "GreenTiltIndicator") myGUICToolMorph17.enabled = false;
+		if (myzTrigger.gameObject.name == "GreenTiltIndicator") myGUICToolMorph17.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class RedMorphIndicatorOn : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICToolMorph17;
+	public UnityEngine.GUITexture myGUICToolMorph17;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedMorphIndicator") myGUICToolMorph17.enabled = true;
+		if (myzTrigger.gameObject.name == "RedMorphIndicator") myGUICToolMorph17.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class RedToolIndicatorBlueOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICircle7;
+	public UnityEngine.GUITexture myGUICircle7;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedToolIndicator") myGUICircle7.enabled = false;
+		if (myzTrigger.gameObject.name == "RedToolIndicator") myGUICircle7.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class RedToolIndicatorGreenOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILshape52;
+	public UnityEngine.GUITexture myGUILshape52;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedToolIndicator") myGUILshape52.enabled = false;
+		if (myzTrigger.gameObject.name == "RedToolIndicator") myGUILshape52.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class RedToolIndicatorOn : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIcShape2;
+	public UnityEngine.GUITexture myGUIcShape2;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedToolIndicator") myGUIcShape2.enabled = true;
+		if (myzTrigger.gameObject.name == "RedToolIndicator") myGUIcShape2.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class RedToolIndicatorTiltGreenOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILToolTilt3;
+	public UnityEngine.GUITexture myGUILToolTilt3;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "RedToolIndicator") myGUILToolTilt3.enabled = false;
+		if (myzTrigger.gameObject.name == "RedToolIndicator") myGUILToolTilt3.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class ToolBagIndicatorBlueOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICircle7;
+	public UnityEngine.GUITexture myGUICircle7;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "ToolBagIndicator") myGUICircle7.enabled = false;
+		if (myzTrigger.gameObject.name == "ToolBagIndicator") myGUICircle7.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class ToolBagIndicatorGreenOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILshape52;
+	public UnityEngine.GUITexture myGUILshape52;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "ToolBagIndicator") myGUILshape52.enabled = false;
+		if (myzTrigger.gameObject.name == "ToolBagIndicator") myGUILshape52.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class ToolBagIndicatorRedOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIcShape2;
+	public UnityEngine.GUITexture myGUIcShape2;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "ToolBagIndicator") myGUIcShape2.enabled = false;
+		if (myzTrigger.gameObject.name == "ToolBagIndicator") myGUIcShape2.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class ToolBagOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIToolBag;
+	public UnityEngine.GUITexture myGUIToolBag;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "ToolBagIndicator2") myGUIToolBag.enabled = false;
+		if (myzTrigger.gameObject.name == "ToolBagIndicator2") myGUIToolBag.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class ToolBagOn : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIToolBag;
+	public UnityEngine.GUITexture myGUIToolBag;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "ToolBagIndicator") myGUIToolBag.enabled = true;
+		if (myzTrigger.gameObject.name == "ToolBagIndicator") myGUIToolBag.enabled = true;
 	}
 	public virtual void Main() {
 	}
 }
 public class TumBlueOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUICircle7;
+	public UnityEngine.GUITexture myGUICircle7;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "Tum1-2") myGUICircle7.enabled = false;
+		if (myzTrigger.gameObject.name == "Tum1-2") myGUICircle7.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class TumGreenOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUILshape52;
+	public UnityEngine.GUITexture myGUILshape52;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "Tum1-2") myGUILshape52.enabled = false;
+		if (myzTrigger.gameObject.name == "Tum1-2") myGUILshape52.enabled = false;
 	}
 	public virtual void Main() {
 	}
 }
 public class TumRedOff : UnityEngine.MonoBehaviour {
-	public global::UnityEngine.GUITexture myGUIcShape2;
+	public UnityEngine.GUITexture myGUIcShape2;
 	public virtual void OnTriggerEnter(UnityEngine.Collider myzTrigger) {
-		if (((UnityEngine.Object)myzTrigger.gameObject).name == "Tum1-2") myGUIcShape2.enabled = false;
+		if (myzTrigger.gameObject.name == "Tum1-2") myGUIcShape2.enabled = false;
 	}
 	public virtual void Main() {
 	}
@@ -385,9 +383,7 @@ public class IqCounterDarkText : UnityEngine.MonoBehaviour {
 		this.Alpha = 1.0F;
 	}
 	public virtual System.Collections.IEnumerator Start() {
-		int iq;
-		iq = 0;
-		for (iq = 100; iq <= 160; ++iq) {
+		for (int iq = 100; iq <= 160; ++iq) {
 			this.guiText.text = "IQ: " + iq;
 			UnityEngine.Color color = new UnityEngine.Color(this.Red,this.Green,this.Blue,this.Alpha);
 			this.guiText.material.color = color;
@@ -409,9 +405,7 @@ public class ScoreCounterText : UnityEngine.MonoBehaviour {
 		this.Alpha = 1.0F;
 	}
 	public virtual System.Collections.IEnumerator Start() {
-		int i;
-		i = 0;
-		for (i = 0; i <= 4500; ++i) {
+		for (int i = 0; i <= 4500; ++i) {
 			this.guiText.text = "SCORE: " + i;
 			UnityEngine.Color color = new UnityEngine.Color(this.Red,this.Green,this.Blue,this.Alpha);
 			this.guiText.material.color = color;
