@@ -28,11 +28,9 @@ public class PlayerPrefsX : MonoBehaviour
     {
         float[] floatArray = PlayerPrefsX.GetFloatArray(key);
 
-        bool flag = floatArray.Length >= 3;
-
         Vector3 result;
 
-        if (flag)
+        if (floatArray.Length >= 3)
         {
             result = new Vector3(floatArray[0], floatArray[1], floatArray[2]);
         }
@@ -49,9 +47,7 @@ public class PlayerPrefsX : MonoBehaviour
 
         // An empty array is refused before anything is written, so any value stored earlier stays
         // in place.
-        bool flag = intArray.Length == 0;
-
-        if (flag)
+        if (intArray.Length == 0)
         {
             result = false;
         }
@@ -59,17 +55,17 @@ public class PlayerPrefsX : MonoBehaviour
         {
             StringBuilder stringBuilder = new StringBuilder();
 
-            int num = 0;
+            int i = 0;
 
             // Every value but the last gets a trailing separator, then the last is appended alone;
             // [4, 7, 9] becomes "4|7|9".
-            while (num < intArray.Length - 1)
+            while (i < intArray.Length - 1)
             {
-                stringBuilder.Append(intArray[num]).Append("|");
+                stringBuilder.Append(intArray[i]).Append("|");
 
-                num++;
+                i++;
             }
-            stringBuilder.Append(intArray[num]);
+            stringBuilder.Append(intArray[i]);
 
             // A failure while writing comes back as false instead of being thrown.
             try
@@ -90,21 +86,19 @@ public class PlayerPrefsX : MonoBehaviour
     {
         int[] result;
 
-        bool flag = PlayerPrefs.HasKey(key);
-
-        if (flag)
+        if (PlayerPrefs.HasKey(key))
         {
             // "|"[0] is the '|' character; each piece is parsed on its own, so "4|7|9" reads back
             // as three ints.
-            string[] array = PlayerPrefs.GetString(key).Split("|"[0]);
+            string[] pieces = PlayerPrefs.GetString(key).Split("|"[0]);
 
-            int[] array2 = new int[array.Length];
+            int[] intArray = new int[pieces.Length];
 
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < pieces.Length; i++)
             {
-                array2[i] = UnityBuiltins.parseInt(array[i]);
+                intArray[i] = UnityBuiltins.parseInt(pieces[i]);
             }
-            result = array2;
+            result = intArray;
         }
         else
         {
@@ -121,9 +115,7 @@ public class PlayerPrefsX : MonoBehaviour
     {
         int[] result;
 
-        bool flag = PlayerPrefs.HasKey(key);
-
-        if (flag)
+        if (PlayerPrefs.HasKey(key))
         {
             result = PlayerPrefsX.GetIntArray(key);
         }
@@ -148,9 +140,7 @@ public class PlayerPrefsX : MonoBehaviour
     {
         bool result;
 
-        bool flag = floatArray.Length == 0;
-
-        if (flag)
+        if (floatArray.Length == 0)
         {
             result = false;
         }
@@ -158,15 +148,15 @@ public class PlayerPrefsX : MonoBehaviour
         {
             StringBuilder stringBuilder = new StringBuilder();
 
-            int num = 0;
+            int i = 0;
 
-            while (num < floatArray.Length - 1)
+            while (i < floatArray.Length - 1)
             {
-                stringBuilder.Append(floatArray[num]).Append("|");
+                stringBuilder.Append(floatArray[i]).Append("|");
 
-                num++;
+                i++;
             }
-            stringBuilder.Append(floatArray[num]);
+            stringBuilder.Append(floatArray[i]);
 
             try
             {
@@ -188,15 +178,15 @@ public class PlayerPrefsX : MonoBehaviour
 
         if (PlayerPrefs.HasKey(key))
         {
-            string[] array = PlayerPrefs.GetString(key).Split("|"[0]);
+            string[] pieces = PlayerPrefs.GetString(key).Split("|"[0]);
 
-            float[] array2 = new float[array.Length];
+            float[] floatArray = new float[pieces.Length];
 
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < pieces.Length; i++)
             {
-                array2[i] = UnityBuiltins.parseFloat(array[i]);
+                floatArray[i] = UnityBuiltins.parseFloat(pieces[i]);
             }
-            result = array2;
+            result = floatArray;
         }
         else
         {
@@ -212,9 +202,7 @@ public class PlayerPrefsX : MonoBehaviour
     {
         float[] result;
 
-        bool flag = PlayerPrefs.HasKey(key);
-
-        if (flag)
+        if (PlayerPrefs.HasKey(key))
         {
             result = PlayerPrefsX.GetFloatArray(key);
         }
@@ -235,9 +223,7 @@ public class PlayerPrefsX : MonoBehaviour
     {
         bool result;
 
-        bool flag = stringArray.Length == 0;
-
-        if (flag)
+        if (stringArray.Length == 0)
         {
             result = false;
         }
@@ -286,9 +272,7 @@ public class PlayerPrefsX : MonoBehaviour
     {
         string[] result;
 
-        bool flag = PlayerPrefs.HasKey(key);
-
-        if (flag)
+        if (PlayerPrefs.HasKey(key))
         {
             result = PlayerPrefs.GetString(key).Split(separator);
         }
