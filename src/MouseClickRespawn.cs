@@ -36,9 +36,9 @@ public class MouseClickRespawn : MonoBehaviour
 
 		// GameObject.Find returns null when no object has that exact name, so a missing element
 		// makes this line throw, and none of the later steps run, including the time scale reset.
-		GUITexture gTexturerestart = (GUITexture)GameObject.Find("QUIT").GetComponent(typeof(GUITexture)); //Disables Quit button during gameplay	
+		GUITexture gTextureQuit = (GUITexture)GameObject.Find("QUIT").GetComponent(typeof(GUITexture)); //Disables Quit button during gameplay	
 
-        gTexturerestart.enabled = false;
+        gTextureQuit.enabled = false;
 
         GUIText gGameOver = (GUIText)GameObject.Find("GUI GAMEOVER").GetComponent(typeof(GUIText)); //Turns GameOver off during gameplay
 

@@ -15,16 +15,14 @@ public class MouseLookOff2 : MonoBehaviour
     {
         if (other.gameObject.name == "Pipe2")
         {
-            MLZ mLZ = (MLZ)GameObject.Find("Main Camera").GetComponent(typeof(MLZ));
+            MLZ mouseLook = (MLZ)GameObject.Find("Main Camera").GetComponent(typeof(MLZ));
 
-            mLZ.enabled = false;
+            mouseLook.enabled = false;
 
             // This wait runs in scaled time, so it lasts longer while play is paused.
             yield return new WaitForSeconds(0.35f);
 
-            mLZ.enabled = true;
-
-            yield break;
+            mouseLook.enabled = true;
         }
     }
 

@@ -15,15 +15,13 @@ public class MouseLookOffTrigger : MonoBehaviour
     {
         if (other.gameObject.name == "Pipe1")
         {
-            MLZ mLZ = (MLZ)GameObject.Find("Main Camera").GetComponent(typeof(MLZ));
+            MLZ mouseLook = (MLZ)GameObject.Find("Main Camera").GetComponent(typeof(MLZ));
 
-            mLZ.enabled = false;
+            mouseLook.enabled = false;
 
             yield return new WaitForSeconds(1);
 
-            mLZ.enabled = true;
-
-            yield break;
+            mouseLook.enabled = true;
         }
     }
 

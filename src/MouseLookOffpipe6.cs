@@ -23,8 +23,6 @@ public class MouseLookOffpipe6 : MonoBehaviour
 
             // Restores a fixed 25, not whatever value the sensitivity had before the collision.
             cameraControls.rotateSensitivity = (25);
-
-            yield break;
         }
     }
 

@@ -23,8 +23,6 @@ public class MouseLookOffpipecase : MonoBehaviour
 
             // Restores a fixed 25, not whatever value the sensitivity had before the collision.
             cameraControls.rotateSensitivity = (25);
-
-            yield break;
         }
     }
 

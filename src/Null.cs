@@ -21,7 +21,6 @@ public class Null : MonoBehaviour
             Destroy(this.instantiated);
 
             this.instantiated = null;
-            return;
         }
     }
 

@@ -17,7 +17,6 @@ public class OpenCylin : MonoBehaviour
         if (myCollision.gameObject.name == "springBlue")
         {
             this.myCylinSplit.animation.Play("CylinOpen");
-            return;
         }
     }
 

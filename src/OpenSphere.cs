@@ -15,7 +15,6 @@ public class OpenSphere : MonoBehaviour
         if (myCollision.gameObject.name == "springBlue")
         {
             animation.Play("SphereOpen");
-            return;
         }
     }
 

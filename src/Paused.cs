@@ -18,8 +18,6 @@ public class Paused : MonoBehaviour
             yield return new WaitForSeconds(1);
 
             Time.timeScale = 0;
-
-            yield break;
         }
     }
 

@@ -15,7 +15,6 @@ public class PausedTum2 : MonoBehaviour
         if (myTrigger.gameObject.name == "tum1-2")
         {
             Time.timeScale = 0;
-            return;
         }
     }
 

@@ -15,7 +15,6 @@ public class PausedTum3 : MonoBehaviour
         if (myTrigger.gameObject.name == "tum1-3")
         {
             Time.timeScale = 0;
-            return;
         }
     }
 

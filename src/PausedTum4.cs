@@ -15,7 +15,6 @@ public class PausedTum4 : MonoBehaviour
         if (myTrigger.gameObject.name == "tum1-4")
         {
             Time.timeScale = 0;
-            return;
         }
     }
 

@@ -15,7 +15,6 @@ public class PausedTum5 : MonoBehaviour
         if (myTrigger.gameObject.name == "tum1-5")
         {
             Time.timeScale = 0;
-            return;
         }
     }
 

@@ -17,7 +17,6 @@ public class PausedTumSpin : MonoBehaviour
         if (myTrigger.gameObject.name == "CameraSpinOffTrigger")
         {
             this.myTumSpin.enabled = false;
-            return;
         }
     }
 

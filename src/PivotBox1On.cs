@@ -16,7 +16,7 @@ public class PivotBox1On : MonoBehaviour
         {
             Animation animation = (Animation)GameObject.Find("PivotBox1").GetComponent(typeof(Animation));
 
-            animation.animation.Play("PivotBox");
+            animation.Play("PivotBox");
         }
     }
 

@@ -16,7 +16,7 @@ public class PivotBox2On : MonoBehaviour
         {
             Animation animation = (Animation)GameObject.Find("PivotBox2").GetComponent(typeof(Animation));
 
-            animation.animation.Play("PivotBox");
+            animation.Play("PivotBox");
         }
     }
 

@@ -16,7 +16,7 @@ public class PivotBox3On : MonoBehaviour
         {
             Animation animation = (Animation)GameObject.Find("PivotBox3").GetComponent(typeof(Animation));
 
-            animation.animation.Play("PivotBox");
+            animation.Play("PivotBox");
         }
     }
 

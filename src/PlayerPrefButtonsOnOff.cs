@@ -16,30 +16,30 @@ public class PlayerPrefButtonsOnOff : MonoBehaviour
         // both leave the button as the scene set it; nothing here ever disables a component.
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk13")))
         {
-            GetButtonLevel2 getButtonLevel = (GetButtonLevel2)GameObject.Find("Level2Button").GetComponent(typeof(GetButtonLevel2));
-            getButtonLevel.enabled = true;
+            GetButtonLevel2 level2Button = (GetButtonLevel2)GameObject.Find("Level2Button").GetComponent(typeof(GetButtonLevel2));
+            level2Button.enabled = true;
         }
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk19")))
         {
-            GetButtonLevel3 getButtonLevel2 = (GetButtonLevel3)GameObject.Find("Level3Button").GetComponent(typeof(GetButtonLevel3));
-            getButtonLevel2.enabled = true;
+            GetButtonLevel3 level3Button = (GetButtonLevel3)GameObject.Find("Level3Button").GetComponent(typeof(GetButtonLevel3));
+            level3Button.enabled = true;
         }
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk20")))
         {
-            GetButtonLevel4 getButtonLevel3 = (GetButtonLevel4)GameObject.Find("Level4Button").GetComponent(typeof(GetButtonLevel4));
-            getButtonLevel3.enabled = true;
+            GetButtonLevel4 level4Button = (GetButtonLevel4)GameObject.Find("Level4Button").GetComponent(typeof(GetButtonLevel4));
+            level4Button.enabled = true;
         }
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk21")))
         {
-            GetButtonLevel5 getButtonLevel4 = (GetButtonLevel5)GameObject.Find("Level5Button").GetComponent(typeof(GetButtonLevel5));
-            getButtonLevel4.enabled = true;
+            GetButtonLevel5 level5Button = (GetButtonLevel5)GameObject.Find("Level5Button").GetComponent(typeof(GetButtonLevel5));
+            level5Button.enabled = true;
         }
         // Key "sk6" is written by HighScoreLevelRecorder; the other keys come from the
         // PlayerPrefsLevelName triggers.
         if (!String.IsNullOrEmpty(PlayerPrefs.GetString("sk6")))
         {
-            GUIText gUIText = (GUIText)GameObject.Find("PlayerPrefText").GetComponent(typeof(GUIText));
-            gUIText.enabled = true;
+            GUIText playerPrefText = (GUIText)GameObject.Find("PlayerPrefText").GetComponent(typeof(GUIText));
+            playerPrefText.enabled = true;
         }
     }
 

@@ -10,8 +10,8 @@ public class Score2Off : MonoBehaviour
 	{
 		if ( myTrigger.gameObject.name == "tum1-2" )
 		{
-			GUIText gUIText = ( GameObject.Find( "GUISideScore" ).GetComponent( "GUIText" ) as GUIText );
-			gUIText.enabled = false;
+			GUIText sideScore = ( GameObject.Find( "GUISideScore" ).GetComponent( "GUIText" ) as GUIText );
+			sideScore.enabled = false;
 		}
 	}
 }

@@ -10,8 +10,8 @@ public class Score2On : MonoBehaviour
 	{
 		if ( myTrigger.gameObject.name == "tum1-2" )
 		{
-			GUIText gUIText = ( GameObject.Find( "GUISideScore2" ).GetComponent( "GUIText" ) as GUIText );
-			gUIText.enabled = true;
+			GUIText sideScore = ( GameObject.Find( "GUISideScore2" ).GetComponent( "GUIText" ) as GUIText );
+			sideScore.enabled = true;
 		}
 	}
 }
