@@ -7,7 +7,6 @@
  */
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]

@@ -5,7 +5,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
