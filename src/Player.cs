@@ -25,18 +25,18 @@ public class Player : MonoBehaviour
     {
         if (this.hitWall)
         {
-            this.failureGates = (this.failureGates + 1);
+            this.failureGates++;
         }
         else
         {
-            this.successGates = (this.successGates + 1);
+            this.successGates++;
         }
         this.hitWall = false;
     }
 
     public virtual void IncreaseGateCount()
     {
-        this.totalGates = (this.totalGates + 1);
+        this.totalGates++;
     }
 
     public virtual void HitWall()
